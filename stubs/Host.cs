@@ -37,6 +37,8 @@ namespace Stubs.Runtime {
 		{
 			Java.Lang.Define ();
 			Java.Util.Define ();
+			Framework.Define ();
+			Json.Define ();
 		}
 	}
 }

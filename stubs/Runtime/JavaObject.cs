@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Java.Lang.Object (the peer of a Java object) and Java.Lang.Long.
+// Stand-in for Mono.Android's Java.Lang.Object (the peer of a Java object), Java.Lang.Long and Java.Util.ArrayList.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -100,6 +100,13 @@ namespace Java.Lang {
 		public Long (long value) : base (Vm.NewRef (Stubs.Java.Lang.Box ("java/lang/Long", value)), JniHandleOwnership.TransferLocalRef) { }
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public long LongValue () => (long) Vm.Deref (Handle).Native;
+	}
+}
+
+namespace Java.Util {
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	public class ArrayList : Java.Lang.Object {
+		public ArrayList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 

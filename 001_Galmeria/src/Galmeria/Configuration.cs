@@ -78,6 +78,17 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setAppClientVersion", "(Ljava/lang/String;)V", "GetSetAppClientVersion_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppClientVersion_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppClientVersion_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setAppClientVersion", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setAppClientVersion_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 		static IntPtr id_setAppClientVersion_Ljava_lang_String_;
 
@@ -93,6 +104,17 @@ namespace Galmeria
 
 					return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_GetAppDefaultActivityClass), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("SetAppDefaultActivityClass", "(Ljava/lang/String;)V", "GetSetAppDefaultActivityClass_Ljava_lang_String_Handler")]
+			set {
+				if (id_SetAppDefaultActivityClass_Ljava_lang_String_ == IntPtr.Zero)
+					id_SetAppDefaultActivityClass_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "SetAppDefaultActivityClass", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_SetAppDefaultActivityClass_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -129,6 +151,15 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("SetAppNoInbox", "(Z)V", "GetSetAppNoInbox_ZHandler")]
+			set {
+				if (id_SetAppNoInbox_Z == IntPtr.Zero)
+					id_SetAppNoInbox_Z = JNIEnv.GetStaticMethodID (class_ref, "SetAppNoInbox", "(Z)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_SetAppNoInbox_Z, new JValue (value));
+				} finally {
+				}
+			}
 		}
 		static IntPtr id_SetAppNoInbox_Z;
 
@@ -146,6 +177,17 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("SetAppSDKKey", "(Ljava/lang/String;)V", "GetSetAppSDKKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_SetAppSDKKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_SetAppSDKKey_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "SetAppSDKKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_SetAppSDKKey_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 		static IntPtr id_SetAppSDKKey_Ljava_lang_String_;
 
@@ -161,6 +203,17 @@ namespace Galmeria
 
 					return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_GetAppSecretKey), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("SetAppSecretKey", "(Ljava/lang/String;)V", "GetSetAppSecretKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_SetAppSecretKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_SetAppSecretKey_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "SetAppSecretKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_SetAppSecretKey_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -195,6 +248,15 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("SetGalmeriaInboxEnable", "(Z)V", "GetSetGalmeriaInboxEnable_ZHandler")]
+			set {
+				if (id_SetGalmeriaInboxEnable_Z == IntPtr.Zero)
+					id_SetGalmeriaInboxEnable_Z = JNIEnv.GetStaticMethodID (class_ref, "SetGalmeriaInboxEnable", "(Z)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_SetGalmeriaInboxEnable_Z, new JValue (value));
+				} finally {
+				}
+			}
 		}
 		static IntPtr id_SetGalmeriaInboxEnable_Z;
 
@@ -211,6 +273,17 @@ namespace Galmeria
 				try {
 					return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getPushOpenActivity), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setPushOpenActivity", "(Ljava/lang/String;)V", "GetSetPushOpenActivity_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPushOpenActivity_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPushOpenActivity_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setPushOpenActivity", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setPushOpenActivity_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -259,6 +332,18 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setServerConfiguration_V3", "(Z)V", "")]
+			set {
+				if (id_setServerConfiguration_V3_Z == IntPtr.Zero)
+					id_setServerConfiguration_V3_Z = JNIEnv.GetMethodID (class_ref, "setServerConfiguration_V3", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerConfiguration_V3_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerConfiguration_V3", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 		static IntPtr id_setServerConfiguration_V3_Z;
 
@@ -288,6 +373,20 @@ namespace Galmeria
 #pragma warning restore 0169
 
 		static IntPtr id_setAppVersion_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galmeria']/class[@name='Configuration']/method[@name='setAppVersion' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("setAppVersion", "(I)V", "GetSetAppVersion_IHandler")]
+		public virtual unsafe void SetAppVersion (int versionCode)
+		{
+			if (id_setAppVersion_I == IntPtr.Zero)
+				id_setAppVersion_I = JNIEnv.GetMethodID (class_ref, "setAppVersion", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAppVersion_I, new JValue (versionCode));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppVersion", "(I)V"), new JValue (versionCode));
+			} finally {
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/galmeria/Configuration", DoNotGenerateAcw=true)]

@@ -464,6 +464,15 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[Register ("setBigPictureStyle", "(Landroid/support/v4/app/NotificationCompat$BigPictureStyle;)V", "GetSetBigPictureStyle_Landroid_support_v4_app_NotificationCompat_BigPictureStyle_Handler")]
+			set {
+				if (id_setBigPictureStyle_Landroid_support_v4_app_NotificationCompat_BigPictureStyle_ == IntPtr.Zero)
+					id_setBigPictureStyle_Landroid_support_v4_app_NotificationCompat_BigPictureStyle_ = JNIEnv.GetStaticMethodID (class_ref, "setBigPictureStyle", "(Landroid/support/v4/app/NotificationCompat$BigPictureStyle;)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setBigPictureStyle_Landroid_support_v4_app_NotificationCompat_BigPictureStyle_, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getBigTextStyle;
@@ -474,6 +483,15 @@ namespace Galmeria
 					id_getBigTextStyle = JNIEnv.GetStaticMethodID (class_ref, "getBigTextStyle", "()Landroid/support/v4/app/NotificationCompat$BigTextStyle;");
 				try {
 					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.App.NotificationCompat.BigTextStyle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getBigTextStyle), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setBigTextStyle", "(Landroid/support/v4/app/NotificationCompat$BigTextStyle;)V", "GetSetBigTextStyle_Landroid_support_v4_app_NotificationCompat_BigTextStyle_Handler")]
+			set {
+				if (id_setBigTextStyle_Landroid_support_v4_app_NotificationCompat_BigTextStyle_ == IntPtr.Zero)
+					id_setBigTextStyle_Landroid_support_v4_app_NotificationCompat_BigTextStyle_ = JNIEnv.GetStaticMethodID (class_ref, "setBigTextStyle", "(Landroid/support/v4/app/NotificationCompat$BigTextStyle;)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setBigTextStyle_Landroid_support_v4_app_NotificationCompat_BigTextStyle_, new JValue (value));
 				} finally {
 				}
 			}
@@ -507,6 +525,15 @@ namespace Galmeria
 					id_getClient = JNIEnv.GetStaticMethodID (class_ref, "getClient", "()Lcom/galmeria/connection/GalmeriaClient;");
 				try {
 					return global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getClient), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setClient", "(Lcom/galmeria/connection/GalmeriaClient;)V", "GetSetClient_Lcom_galmeria_connection_GalmeriaClient_Handler")]
+			set {
+				if (id_setClient_Lcom_galmeria_connection_GalmeriaClient_ == IntPtr.Zero)
+					id_setClient_Lcom_galmeria_connection_GalmeriaClient_ = JNIEnv.GetStaticMethodID (class_ref, "setClient", "(Lcom/galmeria/connection/GalmeriaClient;)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setClient_Lcom_galmeria_connection_GalmeriaClient_, new JValue (value));
 				} finally {
 				}
 			}
@@ -580,6 +607,15 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[Register ("setCustomActionObserver", "(Lcom/galmeria/GalmeriaCustomActionsObserver;)V", "GetSetCustomActionObserver_Lcom_galmeria_GalmeriaCustomActionsObserver_Handler")]
+			set {
+				if (id_setCustomActionObserver_Lcom_galmeria_GalmeriaCustomActionsObserver_ == IntPtr.Zero)
+					id_setCustomActionObserver_Lcom_galmeria_GalmeriaCustomActionsObserver_ = JNIEnv.GetStaticMethodID (class_ref, "setCustomActionObserver", "(Lcom/galmeria/GalmeriaCustomActionsObserver;)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setCustomActionObserver_Lcom_galmeria_GalmeriaCustomActionsObserver_, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getCustomPushBuilder;
@@ -590,6 +626,15 @@ namespace Galmeria
 					id_getCustomPushBuilder = JNIEnv.GetStaticMethodID (class_ref, "getCustomPushBuilder", "()Lcom/galmeria/push/notificationbuilder/CustomNotificationBuilder;");
 				try {
 					return global::Java.Lang.Object.GetObject<global::Galmeria.Push.NotificationBuilder.CustomNotificationBuilder> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getCustomPushBuilder), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setCustomPushBuilder", "(Lcom/galmeria/push/notificationbuilder/CustomNotificationBuilder;)V", "GetSetCustomPushBuilder_Lcom_galmeria_push_notificationbuilder_CustomNotificationBuilder_Handler")]
+			set {
+				if (id_setCustomPushBuilder_Lcom_galmeria_push_notificationbuilder_CustomNotificationBuilder_ == IntPtr.Zero)
+					id_setCustomPushBuilder_Lcom_galmeria_push_notificationbuilder_CustomNotificationBuilder_ = JNIEnv.GetStaticMethodID (class_ref, "setCustomPushBuilder", "(Lcom/galmeria/push/notificationbuilder/CustomNotificationBuilder;)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setCustomPushBuilder_Lcom_galmeria_push_notificationbuilder_CustomNotificationBuilder_, new JValue (value));
 				} finally {
 				}
 			}
@@ -631,6 +676,15 @@ namespace Galmeria
 				try {
 
 					return JNIEnv.CallStaticLongMethod  (class_ref, id_getIdFromPayload);
+				} finally {
+				}
+			}
+			[Register ("setIdFromPayload", "(J)V", "GetSetIdFromPayload_JHandler")]
+			set {
+				if (id_setIdFromPayload_J == IntPtr.Zero)
+					id_setIdFromPayload_J = JNIEnv.GetStaticMethodID (class_ref, "setIdFromPayload", "(J)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setIdFromPayload_J, new JValue (value));
 				} finally {
 				}
 			}
@@ -699,6 +753,15 @@ namespace Galmeria
 				try {
 
 					return JNIEnv.CallStaticBooleanMethod  (class_ref, id_isDebug);
+				} finally {
+				}
+			}
+			[Register ("setDebug", "(Z)V", "GetSetDebug_ZHandler")]
+			set {
+				if (id_setDebug_Z == IntPtr.Zero)
+					id_setDebug_Z = JNIEnv.GetStaticMethodID (class_ref, "setDebug", "(Z)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setDebug_Z, new JValue (value));
 				} finally {
 				}
 			}
@@ -926,6 +989,15 @@ namespace Galmeria
 				} finally {
 				}
 			}
+			[Register ("setPushStyle", "(Lcom/galmeria/push/notificationbuilder/NotificationBuilder$PushStyle;)V", "GetSetPushStyle_Lcom_galmeria_push_notificationbuilder_NotificationBuilder_PushStyle_Handler")]
+			set {
+				if (id_setPushStyle_Lcom_galmeria_push_notificationbuilder_NotificationBuilder_PushStyle_ == IntPtr.Zero)
+					id_setPushStyle_Lcom_galmeria_push_notificationbuilder_NotificationBuilder_PushStyle_ = JNIEnv.GetStaticMethodID (class_ref, "setPushStyle", "(Lcom/galmeria/push/notificationbuilder/NotificationBuilder$PushStyle;)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setPushStyle_Lcom_galmeria_push_notificationbuilder_NotificationBuilder_PushStyle_, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getSenderId;
@@ -978,6 +1050,15 @@ namespace Galmeria
 				try {
 
 					return JNIEnv.CallStaticIntMethod  (class_ref, id_getSmallIconResourceId);
+				} finally {
+				}
+			}
+			[Register ("setSmallIconResourceId", "(I)V", "GetSetSmallIconResourceId_IHandler")]
+			set {
+				if (id_setSmallIconResourceId_I == IntPtr.Zero)
+					id_setSmallIconResourceId_I = JNIEnv.GetStaticMethodID (class_ref, "setSmallIconResourceId", "(I)V");
+				try {
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setSmallIconResourceId_I, new JValue (value));
 				} finally {
 				}
 			}
@@ -1057,6 +1138,19 @@ namespace Galmeria
 
 		static IntPtr id_ParseExtraFields_Landroid_os_Bundle_;
 		static IntPtr id_SetPushEnabled_Z;
+		[Register ("SetPushEnabled", "(Z)V", "GetSetPushEnabled_ZHandler")]
+		public virtual unsafe void SetPushEnabled (bool value)
+		{
+			if (id_SetPushEnabled_Z == IntPtr.Zero)
+				id_SetPushEnabled_Z = JNIEnv.GetMethodID (class_ref, "SetPushEnabled", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_SetPushEnabled_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetPushEnabled", "(Z)V"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_SetPushEnabled_Z;
 #pragma warning disable 0169
@@ -1085,6 +1179,19 @@ namespace Galmeria
 #pragma warning restore 0169
 
 		static IntPtr id_SetPushEnabled_V3_Z;
+		[Register ("SetPushEnabled_V3", "(Z)V", "GetSetPushEnabled_V3_ZHandler")]
+		public virtual unsafe void SetPushEnabled_V3 (bool value)
+		{
+			if (id_SetPushEnabled_V3_Z == IntPtr.Zero)
+				id_SetPushEnabled_V3_Z = JNIEnv.GetMethodID (class_ref, "SetPushEnabled_V3", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_SetPushEnabled_V3_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetPushEnabled_V3", "(Z)V"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_SetPushEnabled_V3_Z;
 #pragma warning disable 0169
@@ -1110,6 +1217,19 @@ namespace Galmeria
 #pragma warning restore 0169
 
 		static IntPtr id_SetSoundEnabled_Z;
+		[Register ("SetSoundEnabled", "(Z)V", "GetSetSoundEnabled_ZHandler")]
+		public virtual unsafe void SetSoundEnabled (bool value)
+		{
+			if (id_SetSoundEnabled_Z == IntPtr.Zero)
+				id_SetSoundEnabled_Z = JNIEnv.GetMethodID (class_ref, "SetSoundEnabled", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_SetSoundEnabled_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetSoundEnabled", "(Z)V"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_SetSoundEnabled_Z;
 #pragma warning disable 0169
@@ -1135,6 +1255,19 @@ namespace Galmeria
 #pragma warning restore 0169
 
 		static IntPtr id_SetSoundEnabled_V3_Z;
+		[Register ("SetSoundEnabled_V3", "(Z)V", "GetSetSoundEnabled_V3_ZHandler")]
+		public virtual unsafe void SetSoundEnabled_V3 (bool value)
+		{
+			if (id_SetSoundEnabled_V3_Z == IntPtr.Zero)
+				id_SetSoundEnabled_V3_Z = JNIEnv.GetMethodID (class_ref, "SetSoundEnabled_V3", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_SetSoundEnabled_V3_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetSoundEnabled_V3", "(Z)V"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_SetSoundEnabled_V3_Z;
 #pragma warning disable 0169
@@ -1160,6 +1293,19 @@ namespace Galmeria
 #pragma warning restore 0169
 
 		static IntPtr id_SetVibrateEnabled_Z;
+		[Register ("SetVibrateEnabled", "(Z)V", "GetSetVibrateEnabled_ZHandler")]
+		public virtual unsafe void SetVibrateEnabled (bool value)
+		{
+			if (id_SetVibrateEnabled_Z == IntPtr.Zero)
+				id_SetVibrateEnabled_Z = JNIEnv.GetMethodID (class_ref, "SetVibrateEnabled", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_SetVibrateEnabled_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetVibrateEnabled", "(Z)V"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_SetVibrateEnabled_Z;
 #pragma warning disable 0169
@@ -1185,6 +1331,19 @@ namespace Galmeria
 #pragma warning restore 0169
 
 		static IntPtr id_SetVibrateEnabled_V3_Z;
+		[Register ("SetVibrateEnabled_V3", "(Z)V", "GetSetVibrateEnabled_V3_ZHandler")]
+		public virtual unsafe void SetVibrateEnabled_V3 (bool value)
+		{
+			if (id_SetVibrateEnabled_V3_Z == IntPtr.Zero)
+				id_SetVibrateEnabled_V3_Z = JNIEnv.GetMethodID (class_ref, "SetVibrateEnabled_V3", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_SetVibrateEnabled_V3_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetVibrateEnabled_V3", "(Z)V"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_SetVibrateEnabled_V3_Z;
 #pragma warning disable 0169

@@ -107,6 +107,12 @@ namespace Galmeria
 		#pragma warning restore 0169
 
 		IntPtr id_onButton1Pressed_Landroid_os_Bundle_;
+		public void OnButton1Pressed (global::Android.OS.Bundle p0)
+		{
+			if (id_onButton1Pressed_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onButton1Pressed_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onButton1Pressed", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod  (Handle, id_onButton1Pressed_Landroid_os_Bundle_, new JValue (p0));
+		}
 
 		static Delegate cb_onButton2Pressed_Landroid_os_Bundle_;
 		#pragma warning disable 0169
@@ -130,6 +136,12 @@ namespace Galmeria
 		#pragma warning restore 0169
 
 		IntPtr id_onButton2Pressed_Landroid_os_Bundle_;
+		public void OnButton2Pressed (global::Android.OS.Bundle p0)
+		{
+			if (id_onButton2Pressed_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onButton2Pressed_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onButton2Pressed", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod  (Handle, id_onButton2Pressed_Landroid_os_Bundle_, new JValue (p0));
+		}
 
 		static Delegate cb_onButton3Pressed_Landroid_os_Bundle_;
 		#pragma warning disable 0169
@@ -153,5 +165,11 @@ namespace Galmeria
 		#pragma warning restore 0169
 
 		IntPtr id_onButton3Pressed_Landroid_os_Bundle_;
+		public void OnButton3Pressed (global::Android.OS.Bundle p0)
+		{
+			if (id_onButton3Pressed_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onButton3Pressed_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onButton3Pressed", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod  (Handle, id_onButton3Pressed_Landroid_os_Bundle_, new JValue (p0));
+		}
 	}
 }

@@ -180,6 +180,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_OptOut_SQS_Ljava_lang_String_Z;
+		[Register ("OptOut_SQS", "(Ljava/lang/String;Z)Z", "GetOptOut_SQS_Ljava_lang_String_ZHandler")]
+		public virtual unsafe bool OptOut_SQS (string p0, bool p1)
+		{
+			if (id_OptOut_SQS_Ljava_lang_String_Z == IntPtr.Zero)
+				id_OptOut_SQS_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "OptOut_SQS", "(Ljava/lang/String;Z)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_OptOut_SQS_Ljava_lang_String_Z, new JValue (native_p0), new JValue (p1));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OptOut_SQS", "(Ljava/lang/String;Z)Z"), new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// The three strings of SetQuietTime_V3 are converted one at a time in parameter order, and
@@ -206,6 +221,25 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_SetQuietTime_V3_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("SetQuietTime_V3", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z", "GetSetQuietTime_V3_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe bool SetQuietTime_V3 (string p0, string p1, string p2)
+		{
+			if (id_SetQuietTime_V3_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_SetQuietTime_V3_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "SetQuietTime_V3", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_SetQuietTime_V3_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetQuietTime_V3", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		/// <summary>
 		/// This overload and the one taking a Java Object share a name but differ in JNI signature.
@@ -237,6 +271,23 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_F;
+		[Register ("assignAttribute_V3", "(Ljava/lang/String;Ljava/util/ArrayList;F)Z", "GetAssignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_FHandler")]
+		public virtual unsafe bool AssignAttribute_V3 (string p0, global::System.Collections.Generic.IList<string> p1, float p2)
+		{
+			if (id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_F == IntPtr.Zero)
+				id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_F = JNIEnv.GetMethodID (class_ref, "assignAttribute_V3", "(Ljava/lang/String;Ljava/util/ArrayList;F)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_F, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "assignAttribute_V3", "(Ljava/lang/String;Ljava/util/ArrayList;F)Z"), new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_Ljava_lang_Object_;
 		#pragma warning disable 0169
@@ -261,6 +312,23 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_Ljava_lang_Object_;
+		[Register ("assignAttribute_V3", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/lang/Object;)Z", "GetAssignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_Ljava_lang_Object_Handler")]
+		public virtual unsafe bool AssignAttribute_V3 (string p0, global::System.Collections.Generic.IList<string> p1, global::Java.Lang.Object p2)
+		{
+			if (id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_Ljava_lang_Object_ == IntPtr.Zero)
+				id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "assignAttribute_V3", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/lang/Object;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_assignAttribute_V3_Ljava_lang_String_Ljava_util_ArrayList_Ljava_lang_Object_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "assignAttribute_V3", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/lang/Object;)Z"), new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getArrayResult_Lorg_json_JSONObject_;
 		#pragma warning disable 0169
@@ -285,6 +353,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getArrayResult_Lorg_json_JSONObject_;
+		[Register ("getArrayResult", "(Lorg/json/JSONObject;)Ljava/util/ArrayList;", "GetGetArrayResult_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<string> GetArrayResult (global::Org.Json.JSONObject p0)
+		{
+			if (id_getArrayResult_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_getArrayResult_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "getArrayResult", "(Lorg/json/JSONObject;)Ljava/util/ArrayList;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getArrayResult_Lorg_json_JSONObject_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getArrayResult", "(Lorg/json/JSONObject;)Ljava/util/ArrayList;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getArrayResult_V3_Lorg_json_JSONArray_;
 		#pragma warning disable 0169
@@ -309,6 +390,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getArrayResult_V3_Lorg_json_JSONArray_;
+		[Register ("getArrayResult_V3", "(Lorg/json/JSONArray;)Ljava/util/ArrayList;", "GetGetArrayResult_V3_Lorg_json_JSONArray_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<string> GetArrayResult_V3 (global::Org.Json.JSONArray p0)
+		{
+			if (id_getArrayResult_V3_Lorg_json_JSONArray_ == IntPtr.Zero)
+				id_getArrayResult_V3_Lorg_json_JSONArray_ = JNIEnv.GetMethodID (class_ref, "getArrayResult_V3", "(Lorg/json/JSONArray;)Ljava/util/ArrayList;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getArrayResult_V3_Lorg_json_JSONArray_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getArrayResult_V3", "(Lorg/json/JSONArray;)Ljava/util/ArrayList;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getAttributes_V3_Ljava_util_ArrayList_;
 		#pragma warning disable 0169
@@ -333,6 +427,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getAttributes_V3_Ljava_util_ArrayList_;
+		[Register ("getAttributes_V3", "(Ljava/util/ArrayList;)Lorg/json/JSONObject;", "GetGetAttributes_V3_Ljava_util_ArrayList_Handler")]
+		public virtual unsafe global::Org.Json.JSONObject GetAttributes_V3 (global::System.Collections.Generic.IList<string> p0)
+		{
+			if (id_getAttributes_V3_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_getAttributes_V3_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "getAttributes_V3", "(Ljava/util/ArrayList;)Lorg/json/JSONObject;");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_getAttributes_V3_Ljava_util_ArrayList_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAttributes_V3", "(Ljava/util/ArrayList;)Lorg/json/JSONObject;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getBooleanResult_Lorg_json_JSONObject_;
 		#pragma warning disable 0169
@@ -357,6 +466,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getBooleanResult_Lorg_json_JSONObject_;
+		[Register ("getBooleanResult", "(Lorg/json/JSONObject;)Z", "GetGetBooleanResult_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe bool GetBooleanResult (global::Org.Json.JSONObject p0)
+		{
+			if (id_getBooleanResult_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_getBooleanResult_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "getBooleanResult", "(Lorg/json/JSONObject;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_getBooleanResult_Lorg_json_JSONObject_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBooleanResult", "(Lorg/json/JSONObject;)Z"), new JValue (p0));
+			} finally {
+			}
+		}
 
 		static Delegate cb_getDeviceMessages_V3_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -383,6 +505,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getDeviceMessages_V3_Ljava_lang_String_;
+		[Register ("getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;", "GetGetDeviceMessages_V3_Ljava_lang_String_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message> GetDeviceMessages_V3 (string p0)
+		{
+			if (id_getDeviceMessages_V3_Ljava_lang_String_ == IntPtr.Zero)
+				id_getDeviceMessages_V3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getDeviceMessages_V3_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getInterstital_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -407,6 +544,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getInterstital_Ljava_lang_String_;
+		[Register ("getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;", "GetGetInterstital_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Org.Json.JSONObject GetInterstital (string p0)
+		{
+			if (id_getInterstital_Ljava_lang_String_ == IntPtr.Zero)
+				id_getInterstital_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_getInterstital_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getStringAttribute_V3_Ljava_util_ArrayList_;
 		#pragma warning disable 0169
@@ -429,6 +581,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getStringAttribute_V3_Ljava_util_ArrayList_;
+		[Register ("getStringAttribute_V3", "(Ljava/util/ArrayList;)Ljava/util/ArrayList;", "GetGetStringAttribute_V3_Ljava_util_ArrayList_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<string> GetStringAttribute_V3 (global::System.Collections.Generic.IList<string> p0)
+		{
+			if (id_getStringAttribute_V3_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_getStringAttribute_V3_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "getStringAttribute_V3", "(Ljava/util/ArrayList;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getStringAttribute_V3_Ljava_util_ArrayList_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStringAttribute_V3", "(Ljava/util/ArrayList;)Ljava/util/ArrayList;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getStringResult_Lorg_json_JSONObject_;
 		#pragma warning disable 0169
@@ -451,6 +618,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_getStringResult_Lorg_json_JSONObject_;
+		[Register ("getStringResult", "(Lorg/json/JSONObject;)Ljava/lang/String;", "GetGetStringResult_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe string GetStringResult (global::Org.Json.JSONObject p0)
+		{
+			if (id_getStringResult_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_getStringResult_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "getStringResult", "(Lorg/json/JSONObject;)Ljava/lang/String;");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getStringResult_Lorg_json_JSONObject_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStringResult", "(Lorg/json/JSONObject;)Ljava/lang/String;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_incAttributes_V3_Ljava_util_HashMap_;
 		#pragma warning disable 0169
@@ -475,6 +655,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_incAttributes_V3_Ljava_util_HashMap_;
+		[Register ("incAttributes_V3", "(Ljava/util/HashMap;)Z", "GetIncAttributes_V3_Ljava_util_HashMap_Handler")]
+		public virtual unsafe bool IncAttributes_V3 (global::System.Collections.Generic.IDictionary<string, Java.Lang.Object> p0)
+		{
+			if (id_incAttributes_V3_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_incAttributes_V3_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "incAttributes_V3", "(Ljava/util/HashMap;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_incAttributes_V3_Ljava_util_HashMap_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "incAttributes_V3", "(Ljava/util/HashMap;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_increaseInAppPayment_SQS_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -499,6 +694,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseInAppPayment_SQS_Ljava_lang_String_;
+		[Register ("increaseInAppPayment_SQS", "(Ljava/lang/String;)Z", "GetIncreaseInAppPayment_SQS_Ljava_lang_String_Handler")]
+		public virtual unsafe bool IncreaseInAppPayment_SQS (string p0)
+		{
+			if (id_increaseInAppPayment_SQS_Ljava_lang_String_ == IntPtr.Zero)
+				id_increaseInAppPayment_SQS_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "increaseInAppPayment_SQS", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseInAppPayment_SQS_Ljava_lang_String_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseInAppPayment_SQS", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_increaseInAppPayment_V3_F;
 		#pragma warning disable 0169
@@ -521,6 +731,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseInAppPayment_V3_F;
+		[Register ("increaseInAppPayment_V3", "(F)Z", "GetIncreaseInAppPayment_V3_FHandler")]
+		public virtual unsafe bool IncreaseInAppPayment_V3 (float value)
+		{
+			if (id_increaseInAppPayment_V3_F == IntPtr.Zero)
+				id_increaseInAppPayment_V3_F = JNIEnv.GetMethodID (class_ref, "increaseInAppPayment_V3", "(F)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseInAppPayment_V3_F, new JValue (value));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseInAppPayment_V3", "(F)Z"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_increaseNumProductPurchased_SQS_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -541,6 +764,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseNumProductPurchased_SQS_Ljava_lang_String_;
+		[Register ("increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z", "GetIncreaseNumProductPurchased_SQS_Ljava_lang_String_Handler")]
+		public virtual unsafe bool IncreaseNumProductPurchased_SQS (string p0)
+		{
+			if (id_increaseNumProductPurchased_SQS_Ljava_lang_String_ == IntPtr.Zero)
+				id_increaseNumProductPurchased_SQS_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseNumProductPurchased_SQS_Ljava_lang_String_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_increaseNumProductPurchased_V3_I;
 		#pragma warning disable 0169
@@ -563,6 +801,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseNumProductPurchased_V3_I;
+		[Register ("increaseNumProductPurchased_V3", "(I)Z", "GetIncreaseNumProductPurchased_V3_IHandler")]
+		public virtual unsafe bool IncreaseNumProductPurchased_V3 (int value)
+		{
+			if (id_increaseNumProductPurchased_V3_I == IntPtr.Zero)
+				id_increaseNumProductPurchased_V3_I = JNIEnv.GetMethodID (class_ref, "increaseNumProductPurchased_V3", "(I)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseNumProductPurchased_V3_I, new JValue (value));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseNumProductPurchased_V3", "(I)Z"), new JValue (value));
+			} finally {
+			}
+		}
 
 		static Delegate cb_increaseNumericCustomField_Ljava_lang_String_Ljava_lang_Object_;
 		#pragma warning disable 0169
@@ -588,6 +839,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseNumericCustomField_Ljava_lang_String_Ljava_lang_Object_;
+		[Register ("increaseNumericCustomField", "(Ljava/lang/String;Ljava/lang/Object;)Z", "GetIncreaseNumericCustomField_Ljava_lang_String_Ljava_lang_Object_Handler")]
+		public virtual unsafe bool IncreaseNumericCustomField (string p0, global::Java.Lang.Object p1)
+		{
+			if (id_increaseNumericCustomField_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+				id_increaseNumericCustomField_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "increaseNumericCustomField", "(Ljava/lang/String;Ljava/lang/Object;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseNumericCustomField_Ljava_lang_String_Ljava_lang_Object_, new JValue (native_p0), new JValue (p1));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseNumericCustomField", "(Ljava/lang/String;Ljava/lang/Object;)Z"), new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_registerDevice_V3_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -608,6 +874,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_registerDevice_V3_Ljava_lang_String_;
+		[Register ("registerDevice_V3", "(Ljava/lang/String;)Z", "GetRegisterDevice_V3_Ljava_lang_String_Handler")]
+		public virtual unsafe bool RegisterDevice_V3 (string p0)
+		{
+			if (id_registerDevice_V3_Ljava_lang_String_ == IntPtr.Zero)
+				id_registerDevice_V3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerDevice_V3", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_registerDevice_V3_Ljava_lang_String_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerDevice_V3", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_reportApplicationActive_V3_J;
 		#pragma warning disable 0169
@@ -631,6 +912,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_reportApplicationActive_V3_J;
+		[Register ("reportApplicationActive_V3", "(J)Z", "GetReportApplicationActive_V3_JHandler")]
+		public virtual unsafe bool ReportApplicationActive_V3 (long timeInApp)
+		{
+			if (id_reportApplicationActive_V3_J == IntPtr.Zero)
+				id_reportApplicationActive_V3_J = JNIEnv.GetMethodID (class_ref, "reportApplicationActive_V3", "(J)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_reportApplicationActive_V3_J, new JValue (timeInApp));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportApplicationActive_V3", "(J)Z"), new JValue (timeInApp));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// ReportApplicationToBG with no arguments is the one method in this class that binds both
@@ -694,6 +988,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_reportApplicationToBG_V3_J;
+		[Register ("reportApplicationToBG_V3", "(J)Z", "GetReportApplicationToBG_V3_JHandler")]
+		public virtual unsafe bool ReportApplicationToBG_V3 (long timeInApp)
+		{
+			if (id_reportApplicationToBG_V3_J == IntPtr.Zero)
+				id_reportApplicationToBG_V3_J = JNIEnv.GetMethodID (class_ref, "reportApplicationToBG_V3", "(J)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_reportApplicationToBG_V3_J, new JValue (timeInApp));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportApplicationToBG_V3", "(J)Z"), new JValue (timeInApp));
+			} finally {
+			}
+		}
 
 		static Delegate cb_reportDeviceMessageActionOpen_V3_J;
 		#pragma warning disable 0169
@@ -713,6 +1020,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_reportDeviceMessageActionOpen_V3_J;
+		[Register ("reportDeviceMessageActionOpen_V3", "(J)Z", "GetReportDeviceMessageActionOpen_V3_JHandler")]
+		public virtual unsafe bool ReportDeviceMessageActionOpen_V3 (long messageID)
+		{
+			if (id_reportDeviceMessageActionOpen_V3_J == IntPtr.Zero)
+				id_reportDeviceMessageActionOpen_V3_J = JNIEnv.GetMethodID (class_ref, "reportDeviceMessageActionOpen_V3", "(J)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_reportDeviceMessageActionOpen_V3_J, new JValue (messageID));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportDeviceMessageActionOpen_V3", "(J)Z"), new JValue (messageID));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// This handler returns void, so it is registered as an Action rather than a Func. The
@@ -740,6 +1060,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_reportDevicePushOpenFromButton_JLjava_lang_String_;
+		[Register ("reportDevicePushOpenFromButton", "(JLjava/lang/String;)V", "GetReportDevicePushOpenFromButton_JLjava_lang_String_Handler")]
+		public virtual unsafe void ReportDevicePushOpenFromButton (long p0, string p1)
+		{
+			if (id_reportDevicePushOpenFromButton_JLjava_lang_String_ == IntPtr.Zero)
+				id_reportDevicePushOpenFromButton_JLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "reportDevicePushOpenFromButton", "(JLjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_reportDevicePushOpenFromButton_JLjava_lang_String_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportDevicePushOpenFromButton", "(JLjava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_reportDevicePushOpenWithAction_V3_JLjava_lang_String_;
 		#pragma warning disable 0169
@@ -763,6 +1098,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_reportDevicePushOpenWithAction_V3_JLjava_lang_String_;
+		[Register ("reportDevicePushOpenWithAction_V3", "(JLjava/lang/String;)Z", "GetReportDevicePushOpenWithAction_V3_JLjava_lang_String_Handler")]
+		public virtual unsafe bool ReportDevicePushOpenWithAction_V3 (long p0, string p1)
+		{
+			if (id_reportDevicePushOpenWithAction_V3_JLjava_lang_String_ == IntPtr.Zero)
+				id_reportDevicePushOpenWithAction_V3_JLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "reportDevicePushOpenWithAction_V3", "(JLjava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_reportDevicePushOpenWithAction_V3_JLjava_lang_String_, new JValue (p0), new JValue (native_p1));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportDevicePushOpenWithAction_V3", "(JLjava/lang/String;)Z"), new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_reportDevicePushOpen_V3_J;
 		#pragma warning disable 0169
@@ -782,6 +1132,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_reportDevicePushOpen_V3_J;
+		[Register ("reportDevicePushOpen_V3", "(J)Z", "GetReportDevicePushOpen_V3_JHandler")]
+		public virtual unsafe bool ReportDevicePushOpen_V3 (long messageID)
+		{
+			if (id_reportDevicePushOpen_V3_J == IntPtr.Zero)
+				id_reportDevicePushOpen_V3_J = JNIEnv.GetMethodID (class_ref, "reportDevicePushOpen_V3", "(J)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_reportDevicePushOpen_V3_J, new JValue (messageID));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportDevicePushOpen_V3", "(J)Z"), new JValue (messageID));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAmazon_Ljava_lang_String_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -806,6 +1169,23 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_setAmazon_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("setAmazon", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetAmazon_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetAmazon (string p0, string p1)
+		{
+			if (id_setAmazon_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setAmazon_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAmazon", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAmazon_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAmazon", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_setAttributesJSON_Lorg_json_JSONObject_;
 		#pragma warning disable 0169
@@ -830,6 +1210,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_setAttributesJSON_Lorg_json_JSONObject_;
+		[Register ("setAttributesJSON", "(Lorg/json/JSONObject;)Z", "GetSetAttributesJSON_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe bool SetAttributesJSON (global::Org.Json.JSONObject p0)
+		{
+			if (id_setAttributesJSON_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_setAttributesJSON_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "setAttributesJSON", "(Lorg/json/JSONObject;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_setAttributesJSON_Lorg_json_JSONObject_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAttributesJSON", "(Lorg/json/JSONObject;)Z"), new JValue (p0));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAttributesJSON_V3_Lorg_json_JSONObject_;
 		#pragma warning disable 0169
@@ -850,6 +1243,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_setAttributesJSON_V3_Lorg_json_JSONObject_;
+		[Register ("setAttributesJSON_V3", "(Lorg/json/JSONObject;)Z", "GetSetAttributesJSON_V3_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe bool SetAttributesJSON_V3 (global::Org.Json.JSONObject p0)
+		{
+			if (id_setAttributesJSON_V3_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_setAttributesJSON_V3_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "setAttributesJSON_V3", "(Lorg/json/JSONObject;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_setAttributesJSON_V3_Lorg_json_JSONObject_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAttributesJSON_V3", "(Lorg/json/JSONObject;)Z"), new JValue (p0));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAttributes_V3_Ljava_util_HashMap_;
 		#pragma warning disable 0169
@@ -874,6 +1280,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_setAttributes_V3_Ljava_util_HashMap_;
+		[Register ("setAttributes_V3", "(Ljava/util/HashMap;)Z", "GetSetAttributes_V3_Ljava_util_HashMap_Handler")]
+		public virtual unsafe bool SetAttributes_V3 (global::System.Collections.Generic.IDictionary<string, Java.Lang.Object> p0)
+		{
+			if (id_setAttributes_V3_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_setAttributes_V3_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setAttributes_V3", "(Ljava/util/HashMap;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_setAttributes_V3_Ljava_util_HashMap_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAttributes_V3", "(Ljava/util/HashMap;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_setQuietTime_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -900,6 +1321,25 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_setQuietTime_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("setQuietTime", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z", "GetSetQuietTime_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe bool SetQuietTime (string p0, string p1, string p2)
+		{
+			if (id_setQuietTime_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setQuietTime_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setQuietTime", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_setQuietTime_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQuietTime", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_setTags_V3_Ljava_util_ArrayList_Ljava_util_ArrayList_;
 		#pragma warning disable 0169
@@ -924,6 +1364,23 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_setTags_V3_Ljava_util_ArrayList_Ljava_util_ArrayList_;
+		[Register ("setTags_V3", "(Ljava/util/ArrayList;Ljava/util/ArrayList;)Z", "GetSetTags_V3_Ljava_util_ArrayList_Ljava_util_ArrayList_Handler")]
+		public virtual unsafe bool SetTags_V3 (global::System.Collections.Generic.IList<string> p0, global::System.Collections.Generic.IList<string> p1)
+		{
+			if (id_setTags_V3_Ljava_util_ArrayList_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_setTags_V3_Ljava_util_ArrayList_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "setTags_V3", "(Ljava/util/ArrayList;Ljava/util/ArrayList;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_setTags_V3_Ljava_util_ArrayList_Ljava_util_ArrayList_, new JValue (native_p0), new JValue (native_p1));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTags_V3", "(Ljava/util/ArrayList;Ljava/util/ArrayList;)Z"), new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_tag_V3_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -947,6 +1404,21 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_tag_V3_Ljava_lang_String_;
+		[Register ("tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;", "GetTag_V3_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Org.Json.JSONObject Tag_V3 (string p0)
+		{
+			if (id_tag_V3_Ljava_lang_String_ == IntPtr.Zero)
+				id_tag_V3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_tag_V3_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_tag_V3_Ljava_lang_String_Ljava_util_ArrayList_;
 		#pragma warning disable 0169
@@ -972,6 +1444,23 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_tag_V3_Ljava_lang_String_Ljava_util_ArrayList_;
+		[Register ("tag_V3", "(Ljava/lang/String;Ljava/util/ArrayList;)Lorg/json/JSONObject;", "GetTag_V3_Ljava_lang_String_Ljava_util_ArrayList_Handler")]
+		public virtual unsafe global::Org.Json.JSONObject Tag_V3 (string p0, global::System.Collections.Generic.IList<string> p1)
+		{
+			if (id_tag_V3_Ljava_lang_String_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_tag_V3_Ljava_lang_String_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "tag_V3", "(Ljava/lang/String;Ljava/util/ArrayList;)Lorg/json/JSONObject;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_tag_V3_Ljava_lang_String_Ljava_util_ArrayList_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "tag_V3", "(Ljava/lang/String;Ljava/util/ArrayList;)Lorg/json/JSONObject;"), new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_toArray_Lorg_json_JSONArray_;
 		#pragma warning disable 0169
@@ -996,6 +1485,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_toArray_Lorg_json_JSONArray_;
+		[Register ("toArray", "(Lorg/json/JSONArray;)Ljava/util/ArrayList;", "GetToArray_Lorg_json_JSONArray_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<Java.Lang.Object> ToArray (global::Org.Json.JSONArray p0)
+		{
+			if (id_toArray_Lorg_json_JSONArray_ == IntPtr.Zero)
+				id_toArray_Lorg_json_JSONArray_ = JNIEnv.GetMethodID (class_ref, "toArray", "(Lorg/json/JSONArray;)Ljava/util/ArrayList;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_toArray_Lorg_json_JSONArray_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<Java.Lang.Object>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toArray", "(Lorg/json/JSONArray;)Ljava/util/ArrayList;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_unsetAttributesJSON_V3_Lorg_json_JSONObject_;
 		#pragma warning disable 0169
@@ -1019,6 +1521,19 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_unsetAttributesJSON_V3_Lorg_json_JSONObject_;
+		[Register ("unsetAttributesJSON_V3", "(Lorg/json/JSONObject;)Z", "GetUnsetAttributesJSON_V3_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe bool UnsetAttributesJSON_V3 (global::Org.Json.JSONObject p0)
+		{
+			if (id_unsetAttributesJSON_V3_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_unsetAttributesJSON_V3_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "unsetAttributesJSON_V3", "(Lorg/json/JSONObject;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_unsetAttributesJSON_V3_Lorg_json_JSONObject_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unsetAttributesJSON_V3", "(Lorg/json/JSONObject;)Z"), new JValue (p0));
+			} finally {
+			}
+		}
 
 		static Delegate cb_updateDeviceFields_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -1041,6 +1556,25 @@ namespace Galmeria.Connection
 		#pragma warning restore 0169
 
 		static IntPtr id_updateDeviceFields_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("updateDeviceFields", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z", "GetUpdateDeviceFields_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe bool UpdateDeviceFields (string p0, string p1, string p2)
+		{
+			if (id_updateDeviceFields_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_updateDeviceFields_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updateDeviceFields", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_updateDeviceFields_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateDeviceFields", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_updateDeviceFieldsViaArrays_Ljava_lang_String_Ljava_util_ArrayList_Ljava_util_ArrayList_;
 		#pragma warning disable 0169
@@ -1066,6 +1600,40 @@ namespace Galmeria.Connection
 		}
 		#pragma warning restore 0169
 
+		static IntPtr id_call_V3_Lorg_json_JSONObject_;
+		[Register ("call_V3", "(Lorg/json/JSONObject;)Lorg/json/JSONObject;", "GetCall_V3_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Org.Json.JSONObject Call_V3 (global::Org.Json.JSONObject p0)
+		{
+			if (id_call_V3_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_call_V3_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "call_V3", "(Lorg/json/JSONObject;)Lorg/json/JSONObject;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_call_V3_Lorg_json_JSONObject_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "call_V3", "(Lorg/json/JSONObject;)Lorg/json/JSONObject;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_updateDeviceFieldsViaArrays_Ljava_lang_String_Ljava_util_ArrayList_Ljava_util_ArrayList_;
+		[Register ("updateDeviceFieldsViaArrays", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/util/ArrayList;)Z", "GetUpdateDeviceFieldsViaArrays_Ljava_lang_String_Ljava_util_ArrayList_Ljava_util_ArrayList_Handler")]
+		public virtual unsafe bool UpdateDeviceFieldsViaArrays (string p0, global::System.Collections.Generic.IList<string> p1, global::System.Collections.Generic.IList<string> p2)
+		{
+			if (id_updateDeviceFieldsViaArrays_Ljava_lang_String_Ljava_util_ArrayList_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_updateDeviceFieldsViaArrays_Ljava_lang_String_Ljava_util_ArrayList_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "updateDeviceFieldsViaArrays", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/util/ArrayList;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p2);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_updateDeviceFieldsViaArrays_Ljava_lang_String_Ljava_util_ArrayList_Ljava_util_ArrayList_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateDeviceFieldsViaArrays", "(Ljava/lang/String;Ljava/util/ArrayList;Ljava/util/ArrayList;)Z"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 	}
 }

@@ -133,6 +133,19 @@ namespace Galmeria.Connection {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.galmeria.connection']/class[@name='JSONServerClient']/method[@name='setRestClient' and count(parameter)=1 and parameter[1][@type='org.apache.http.client.HttpClient']]"
+			[Register ("setRestClient", "(Lorg/apache/http/client/HttpClient;)V", "GetSetRestClient_Lorg_apache_http_client_HttpClient_Handler")]
+			set {
+				if (id_setRestClient_Lorg_apache_http_client_HttpClient_ == IntPtr.Zero)
+					id_setRestClient_Lorg_apache_http_client_HttpClient_ = JNIEnv.GetMethodID (class_ref, "setRestClient", "(Lorg/apache/http/client/HttpClient;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRestClient_Lorg_apache_http_client_HttpClient_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRestClient", "(Lorg/apache/http/client/HttpClient;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_call_V3_Lorg_json_JSONObject_;
@@ -158,5 +171,8 @@ namespace Galmeria.Connection {
 		#pragma warning restore 0169
 
 		static IntPtr id_call_V3_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galmeria.connection']/class[@name='JSONServerClient']/method[@name='call_V3' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("call_V3", "(Lorg/json/JSONObject;)Lorg/json/JSONObject;", "GetCall_V3_Lorg_json_JSONObject_Handler")]
+		public abstract global::Org.Json.JSONObject Call_V3 (global::Org.Json.JSONObject p0);
 	}
 }

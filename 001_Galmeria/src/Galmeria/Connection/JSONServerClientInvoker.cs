@@ -16,5 +16,13 @@ namespace Galmeria.Connection {
 			get { return typeof (JSONServerClientInvoker); }
 		}
 
+		static IntPtr id_call_V3_Lorg_json_JSONObject_;
+		public override unsafe global::Org.Json.JSONObject Call_V3 (global::Org.Json.JSONObject p0)
+		{
+			if (id_call_V3_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_call_V3_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "call_V3", "(Lorg/json/JSONObject;)Lorg/json/JSONObject;");
+			return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod (Handle, id_call_V3_Lorg_json_JSONObject_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
 	}
 }

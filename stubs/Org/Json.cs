@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Org.Json (org.json's JSONObject and JSONArray, whose Java objects keep a
 // System.Text.Json node as their Native) and Org.Apache.Http.Client.IHttpClient.
 using System;
+using System.Linq;
 using System.Text.Json.Nodes;
 using Android.Runtime;
 using Stubs.Runtime;
@@ -76,7 +77,10 @@ namespace Stubs {
 			case bool b: return b;
 			case int i: return i;
 			case long l: return l;
+			case float f: return f;
 			case double d: return d;
+			case System.Collections.Generic.List<object> list: return new JsonArray (list.Select (ToNode).ToArray ());
+			case System.Collections.Generic.Dictionary<object, object> map: return new JsonObject (map.Select (p => new System.Collections.Generic.KeyValuePair<string, JsonNode> (Vm.ToStr (p.Key), ToNode (p.Value))));
 			case JObject o when o.Native is JsonNode n: return n.DeepClone ();
 			case JObject o: return ToNode (o.Native);
 			}

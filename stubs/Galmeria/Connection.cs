@@ -137,10 +137,11 @@ namespace Stubs.Galmeria {
 		internal static JsonObject Answer (JsonObject request)
 		{
 			lock (devices) {
-				var device = Device ((string) request ["device"]);
 				var args = (JsonArray) request ["args"];
 				var method = (string) request ["method"];
 				try {
+					Require (request ["device"] is JsonValue);
+					var device = Device ((string) request ["device"]);
 					var result = Handle (device, method, args);
 					var reports = (JsonObject) device ["reports"];
 					if (method.StartsWith ("report"))
@@ -279,7 +280,7 @@ namespace Stubs.Galmeria {
 			case "getApplicationConfiguration_V3":
 				return Application ["configuration"].DeepClone ();
 			}
-			throw new InvalidOperationException ("server: unknown method " + method);
+			throw new Refused ();
 		}
 
 		static JsonObject Field (JsonObject device, string group)

@@ -45,7 +45,7 @@ namespace Stubs.Galmeria {
 				.StaticProperty ("galmeriaInboxEnable", "GetGalmeriaInboxEnable", "SetGalmeriaInboxEnable", "Z", false)
 				.StaticProperty ("pushOpenActivity", "getPushOpenActivity", "setPushOpenActivity", String)
 				.Property ("serverConfiguration_V3", "getServerConfiguration_V3", "setServerConfiguration_V3", "Z")
-				.Method ("setAppVersion", "(I)V", (s, a) => { s.Class.Statics ["appVersion"] = a [0].ToString (); return null; });
+				.Method ("setAppVersion", "(I)V", (s, a) => { Vm.FindClass (Configuration).Statics ["appVersion"] = a [0].ToString (); return null; });
 
 			Vm.Define ("com/galmeria/GalmeriaObserver", null)
 				.Method ("onMessagesUpdateCompleted", "()V", null).Method ("onRegistrationCompleted", "()V", null);

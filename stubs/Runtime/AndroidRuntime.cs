@@ -211,14 +211,19 @@ namespace Android.Runtime {
 			return entry?.Substring (prefix.Length).Replace ('/', '+');
 		}
 
-		/// <summary>The managed type that a registered package maps the Java class to, or null.</summary>
+		// the host's own peers (Java.Lang.Object, Org.Json.JSONObject, Android.OS.Bundle, …), as Mono.Android maps its types
+		static readonly Lazy<Dictionary<string, Type>> hostTypes = new Lazy<Dictionary<string, Type>> (() => typeof (TypeManager).Assembly.GetTypes ()
+			.Where (t => !t.IsInterface && t.GetCustomAttributes (typeof (RegisterAttribute), false).Length > 0)
+			.ToDictionary (t => ((RegisterAttribute) t.GetCustomAttributes (typeof (RegisterAttribute), false) [0]).Name));
+
+		/// <summary>The managed type that a registered package, or else the host itself, maps the Java class to, or null.</summary>
 		public static Type GetJavaToManagedType (string javaClass)
 		{
 			int slash = javaClass.LastIndexOf ('/');
 			List<Converter<string, Type>> list;
 			lock (packages) {
 				if (slash < 0 || !packages.TryGetValue (javaClass.Substring (0, slash), out list))
-					return null;
+					return hostTypes.Value.TryGetValue (javaClass, out var own) ? own : null;
 				list = list.ToList ();
 			}
 			return list.Select (c => c (javaClass)).FirstOrDefault (t => t != null);

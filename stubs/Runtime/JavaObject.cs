@@ -91,7 +91,12 @@ namespace Java.Lang {
 			if (target.ContainsGenericParameters || target == typeof (IJavaObject))
 				target = typeof (Object);
 			var ctor = target.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
-			return (IJavaObject) ctor.Invoke (new object[] { handle, transfer });
+			try {
+				return (IJavaObject) ctor.Invoke (new object[] { handle, transfer });
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 	}
 

@@ -320,6 +320,8 @@ namespace Stubs.Runtime {
 		/// <summary>Turns a method body's result into what JNI hands back: a new local reference for an object.</summary>
 		public static object ToJni (object value)
 		{
+			if (value == null)
+				return IntPtr.Zero;
 			if (value is string s)
 				return NewRef (Str (s));
 			if (value is JObject o)

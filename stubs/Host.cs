@@ -39,6 +39,7 @@ namespace Stubs.Runtime {
 			Java.Util.Define ();
 			Framework.Define ();
 			Json.Define ();
+			PlayServices.Define ();
 			Galmeria.Sdk.Define ();
 		}
 	}

@@ -163,8 +163,8 @@ namespace Android.Runtime {
 		{
 			if (values == null)
 				return IntPtr.Zero;
-			if (typeof (T) == typeof (int))
-				return Ref (Vm.NewArray ("I", (int[]) (object) values.Clone ()));
+			if (typeof (T).IsPrimitive)
+				return Ref (Vm.NewArray (typeof (T) == typeof (int) ? "I" : "J", (Array) values.Clone ()));
 			return Ref (Vm.NewArray ("Ljava/lang/Object;", values.Select (v => Vm.Deref (((IJavaObject) v)?.Handle ?? IntPtr.Zero)).ToArray ()));
 		}
 

@@ -380,7 +380,7 @@ namespace Stubs.Runtime {
 			if (reg == null || string.IsNullOrEmpty (reg.Connector))
 				return;
 			var parts = reg.Connector.Split (new[] { ':' }, 2);
-			var owner = parts.Length > 1 ? Type.GetType (parts [1], true) : declared.DeclaringType;
+			var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declared.DeclaringType;
 			var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			var types = Parameters (reg.Signature, out var ret);
 			k.Method (reg.Name, reg.Signature, (self, args) => {

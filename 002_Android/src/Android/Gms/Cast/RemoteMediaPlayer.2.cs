@@ -443,6 +443,15 @@ namespace Android.Gms.Cast {
                 cb_stop_Lcom_google_android_gms_common_api_GoogleApiClient_Lorg_json_JSONObject_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_Stop_Lcom_google_android_gms_common_api_GoogleApiClient_Lorg_json_JSONObject_);
             return cb_stop_Lcom_google_android_gms_common_api_GoogleApiClient_Lorg_json_JSONObject_;
         }
+
+        static IntPtr n_Stop_Lcom_google_android_gms_common_api_GoogleApiClient_Lorg_json_JSONObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_apiClient, IntPtr native_customData)
+        {
+            global::Android.Gms.Cast.RemoteMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Cast.RemoteMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Android.Gms.Common.Apis.GoogleApiClient apiClient = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.GoogleApiClient> (native_apiClient, JniHandleOwnership.DoNotTransfer);
+            global::Org.Json.JSONObject customData = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_customData, JniHandleOwnership.DoNotTransfer);
+            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Stop (apiClient, customData));
+            return __ret;
+        }
 #pragma warning restore 0169
 	}
 }

@@ -40,6 +40,7 @@ namespace Stubs.Runtime {
 			Framework.Define ();
 			Json.Define ();
 			PlayServices.Define ();
+			Cast.Define ();
 			Galmeria.Sdk.Define ();
 		}
 	}

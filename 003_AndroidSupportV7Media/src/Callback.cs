@@ -87,6 +87,21 @@ namespace Android.Support.V7.Media {
 				__this.OnProviderAdded (router, provider);
 			}
 
+			static IntPtr id_onProviderAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_;
+			[Register ("onProviderAdded", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V", "GetOnProviderAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_Handler")]
+			public virtual unsafe void OnProviderAdded (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.ProviderInfo provider)
+			{
+				if (id_onProviderAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_ == IntPtr.Zero)
+					id_onProviderAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_ = JNIEnv.GetMethodID (class_ref, "onProviderAdded", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onProviderAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_, new JValue (router), new JValue (provider));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderAdded", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V"), new JValue (router), new JValue (provider));
+				} finally {
+				}
+			}
+
 			/// <summary>
 			/// Same one-time delegate caching as for provider-added, here for provider changes.
 			/// </summary>
@@ -108,6 +123,21 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouter router = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (native_router, JniHandleOwnership.DoNotTransfer);
 				global::Android.Support.V7.Media.MediaRouter.ProviderInfo provider = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.ProviderInfo> (native_provider, JniHandleOwnership.DoNotTransfer);
 				__this.OnProviderChanged (router, provider);
+			}
+
+			static IntPtr id_onProviderChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_;
+			[Register ("onProviderChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V", "GetOnProviderChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_Handler")]
+			public virtual unsafe void OnProviderChanged (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.ProviderInfo provider)
+			{
+				if (id_onProviderChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_ == IntPtr.Zero)
+					id_onProviderChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_ = JNIEnv.GetMethodID (class_ref, "onProviderChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onProviderChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_, new JValue (router), new JValue (provider));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V"), new JValue (router), new JValue (provider));
+				} finally {
+				}
 			}
 
 			/// <summary>
@@ -134,6 +164,21 @@ namespace Android.Support.V7.Media {
 				__this.OnProviderRemoved (router, provider);
 			}
 
+			static IntPtr id_onProviderRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_;
+			[Register ("onProviderRemoved", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V", "GetOnProviderRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_Handler")]
+			public virtual unsafe void OnProviderRemoved (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.ProviderInfo provider)
+			{
+				if (id_onProviderRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_ == IntPtr.Zero)
+					id_onProviderRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_ = JNIEnv.GetMethodID (class_ref, "onProviderRemoved", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onProviderRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_ProviderInfo_, new JValue (router), new JValue (provider));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderRemoved", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$ProviderInfo;)V"), new JValue (router), new JValue (provider));
+				} finally {
+				}
+			}
+
 			/// <summary>
 			/// Route events start here; the delegate shape is still four IntPtrs, but the last one
 			/// now stands for a route.
@@ -156,6 +201,21 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouter router = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (native_router, JniHandleOwnership.DoNotTransfer);
 				global::Android.Support.V7.Media.MediaRouter.RouteInfo route = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.RouteInfo> (native_route, JniHandleOwnership.DoNotTransfer);
 				__this.OnRouteAdded (router, route);
+			}
+
+			static IntPtr id_onRouteAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRouteAdded", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRouteAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRouteAdded (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRouteAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRouteAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRouteAdded", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRouteAdded_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRouteAdded", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
 			}
 
 			/// <summary>
@@ -181,6 +241,21 @@ namespace Android.Support.V7.Media {
 				__this.OnRouteChanged (router, route);
 			}
 
+			static IntPtr id_onRouteChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRouteChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRouteChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRouteChanged (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRouteChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRouteChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRouteChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRouteChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRouteChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
+			}
+
 			/// <summary>
 			/// Cached delegate for changes to a route's presentation display.
 			/// </summary>
@@ -202,6 +277,21 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouter router = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (native_router, JniHandleOwnership.DoNotTransfer);
 				global::Android.Support.V7.Media.MediaRouter.RouteInfo route = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.RouteInfo> (native_route, JniHandleOwnership.DoNotTransfer);
 				__this.OnRoutePresentationDisplayChanged (router, route);
+			}
+
+			static IntPtr id_onRoutePresentationDisplayChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRoutePresentationDisplayChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRoutePresentationDisplayChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRoutePresentationDisplayChanged (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRoutePresentationDisplayChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRoutePresentationDisplayChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRoutePresentationDisplayChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRoutePresentationDisplayChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRoutePresentationDisplayChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
 			}
 
 			/// <summary>
@@ -227,6 +317,21 @@ namespace Android.Support.V7.Media {
 				__this.OnRouteRemoved (router, route);
 			}
 
+			static IntPtr id_onRouteRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRouteRemoved", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRouteRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRouteRemoved (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRouteRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRouteRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRouteRemoved", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRouteRemoved_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRouteRemoved", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
+			}
+
 			/// <summary>
 			/// Delegate for route selection, created on first request.
 			/// </summary>
@@ -248,6 +353,21 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouter router = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (native_router, JniHandleOwnership.DoNotTransfer);
 				global::Android.Support.V7.Media.MediaRouter.RouteInfo route = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.RouteInfo> (native_route, JniHandleOwnership.DoNotTransfer);
 				__this.OnRouteSelected (router, route);
+			}
+
+			static IntPtr id_onRouteSelected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRouteSelected", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRouteSelected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRouteSelected (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRouteSelected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRouteSelected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRouteSelected", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRouteSelected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRouteSelected", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
 			}
 
 			/// <summary>
@@ -272,6 +392,21 @@ namespace Android.Support.V7.Media {
 				__this.OnRouteUnselected (router, route);
 			}
 
+			static IntPtr id_onRouteUnselected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRouteUnselected", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRouteUnselected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRouteUnselected (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRouteUnselected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRouteUnselected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRouteUnselected", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRouteUnselected_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRouteUnselected", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
+			}
+
 			/// <summary>
 			/// Delegate for volume changes, the last of the route events.
 			/// </summary>
@@ -293,6 +428,21 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouter router = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (native_router, JniHandleOwnership.DoNotTransfer);
 				global::Android.Support.V7.Media.MediaRouter.RouteInfo route = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.RouteInfo> (native_route, JniHandleOwnership.DoNotTransfer);
 				__this.OnRouteVolumeChanged (router, route);
+			}
+
+			static IntPtr id_onRouteVolumeChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_;
+			[Register ("onRouteVolumeChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V", "GetOnRouteVolumeChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_Handler")]
+			public virtual unsafe void OnRouteVolumeChanged (global::Android.Support.V7.Media.MediaRouter router, global::Android.Support.V7.Media.MediaRouter.RouteInfo route)
+			{
+				if (id_onRouteVolumeChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
+					id_onRouteVolumeChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "onRouteVolumeChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onRouteVolumeChanged_Landroid_support_v7_media_MediaRouter_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (router), new JValue (route));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRouteVolumeChanged", "(Landroid/support/v7/media/MediaRouter;Landroid/support/v7/media/MediaRouter$RouteInfo;)V"), new JValue (router), new JValue (route));
+				} finally {
+				}
 			}
 
 			/// <summary>

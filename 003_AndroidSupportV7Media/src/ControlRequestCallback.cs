@@ -63,6 +63,23 @@ namespace Android.Support.V7.Media {
 				__this.OnError (error, data);
 			}
 
+			static IntPtr id_onError_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onError", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnError_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnError (string error, global::Android.OS.Bundle data)
+			{
+				if (id_onError_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onError_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onError", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_error = JNIEnv.NewString (error);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onError_Ljava_lang_String_Landroid_os_Bundle_, new JValue (native_error), new JValue (data));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Ljava/lang/String;Landroid/os/Bundle;)V"), new JValue (native_error), new JValue (data));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_error);
+				}
+			}
+
 			static Delegate cb_onResult_Landroid_os_Bundle_;
 			/// <summary>
 			/// The result entry point has one argument fewer, so its delegate is an Action of three
@@ -84,6 +101,21 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouter.ControlRequestCallback __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.ControlRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.OS.Bundle data = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_data, JniHandleOwnership.DoNotTransfer);
 				__this.OnResult (data);
+			}
+
+			static IntPtr id_onResult_Landroid_os_Bundle_;
+			[Register ("onResult", "(Landroid/os/Bundle;)V", "GetOnResult_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnResult (global::Android.OS.Bundle data)
+			{
+				if (id_onResult_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onResult_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Landroid/os/Bundle;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onResult_Landroid_os_Bundle_, new JValue (data));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/os/Bundle;)V"), new JValue (data));
+				} finally {
+				}
 			}
 
 			/// <summary>

@@ -41,6 +41,7 @@ namespace Stubs.Runtime {
 			Json.Define ();
 			PlayServices.Define ();
 			Cast.Define ();
+			Router.Define ();
 			Galmeria.Sdk.Define ();
 		}
 	}

@@ -16,8 +16,6 @@ using Org.Json;
 using Stubs.Runtime;
 
 static class Program {
-	static T Wrap<T> (JObject o) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
-
 	static void Main ()
 	{
 		Stubs.Host.Start ();
@@ -51,16 +49,16 @@ static class Program {
 		// Cast: a queue on the receiver, seek and volume, a track and a text style
 		var api = new GoogleApiClient ();
 		var player = new RemoteMediaPlayer ();
-		var items = new[] { "intro.mp4", "movie.mp4", "credits.mp4" }.Select (c => Wrap<MediaQueueItem> (Stubs.Cast.QueueItem (c))).ToArray ();
+		var items = new[] { "intro.mp4", "movie.mp4", "credits.mp4" }.Select (c => Vm.Peer<MediaQueueItem> (Stubs.Cast.QueueItem (c))).ToArray ();
 		Console.WriteLine ($"queue load: status {player.QueueLoad (api, items, 1, 0, null).StatusCode}, items {string.Join (", ", Stubs.Cast.QueueIds (player))}, playing item {Stubs.Cast.State (player) ["currentItemId"]}");
 		Console.WriteLine ($"seek to 42 s: status {player.Seek (api, 42_000).StatusCode}, position {Stubs.Cast.State (player) ["position"]} ms");
 		Console.WriteLine ($"volume 0.4: status {player.SetStreamVolume (api, 0.4).StatusCode}; volume 2: status {player.SetStreamVolume (api, 2).StatusCode}; volume now {Stubs.Cast.State (player) ["volume"]}");
-		var track = Wrap<MediaTrack> (Stubs.Cast.Track (1, 1, 1, "movie.en.vtt", "text/vtt", "English", "en"));
+		var track = Vm.Peer<MediaTrack> (Stubs.Cast.Track (1, 1, 1, "movie.en.vtt", "text/vtt", "English", "en"));
 		Console.WriteLine ($"track {track.Id} ({track.Language}): {track.ToJson ()}");
 		Console.WriteLine ($"text style: font scale {new TextTrackStyle ().FontScale}, {new TextTrackStyle ().ToJson ()}");
 
 		// MediaRouter: a provider with two routes appears, one is selected and sent a request
-		var router = Wrap<MediaRouter> (Stubs.Router.New ());
+		var router = Vm.Peer<MediaRouter> (Stubs.Router.New ());
 		Stubs.Router.AddCallback (router, new RouteEvents ());
 		var playback = new IntentFilter ();
 		playback.AddCategory ("android.media.intent.category.REMOTE_PLAYBACK");

@@ -18,9 +18,7 @@ namespace Tests {
 			api = new GoogleApiClient ();
 		}
 
-		static T Wrap<T> (JObject o) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
-
-		static MediaQueueItem[] Items (params string[] contentIds) => contentIds.Select (c => Wrap<MediaQueueItem> (Cast.QueueItem (c))).ToArray ();
+		static MediaQueueItem[] Items (params string[] contentIds) => contentIds.Select (c => Vm.Peer<MediaQueueItem> (Cast.QueueItem (c))).ToArray ();
 
 		RemoteMediaPlayer Loaded (RemoteMediaPlayer player)
 		{
@@ -56,14 +54,14 @@ namespace Tests {
 		[Fact]
 		public void MediaTrackFieldsAndJson ()
 		{
-			var track = Wrap<MediaTrack> (Cast.Track (7, 1, 1, "subs.vtt", "text/vtt", "English", "en"));
+			var track = Vm.Peer<MediaTrack> (Cast.Track (7, 1, 1, "subs.vtt", "text/vtt", "English", "en"));
 			Assert.Equal (7, track.Id);
 			Assert.Equal (1, track.Type);
 			Assert.Equal ("subs.vtt", track.ContentId);
 			Assert.Equal ("English", track.Name);
 			Assert.Null (track.CustomData);
 			Assert.Equal ("{\"trackId\":7,\"type\":\"TEXT\",\"trackContentId\":\"subs.vtt\",\"trackContentType\":\"text/vtt\",\"name\":\"English\",\"language\":\"en\",\"subtype\":\"SUBTITLES\"}", track.ToJson ().ToString ());
-			Assert.Equal ("{\"trackId\":8,\"type\":\"AUDIO\",\"language\":\"fr\"}", Wrap<MediaTrack> (Cast.Track (8, 2, 1, null, null, null, "fr")).ToJson ().ToString ());
+			Assert.Equal ("{\"trackId\":8,\"type\":\"AUDIO\",\"language\":\"fr\"}", Vm.Peer<MediaTrack> (Cast.Track (8, 2, 1, null, null, null, "fr")).ToJson ().ToString ());
 		}
 
 		[Fact]
@@ -140,7 +138,7 @@ namespace Tests {
 			Assert.Equal (new long[] { 7, 9 }, (long[]) Field (player, "activeTracks"));
 			var style = new TextTrackStyle ();
 			Assert.True (player.SetTextTrackStyle (api, style).IsSuccess);
-			Assert.Same (style, Wrap<TextTrackStyle> ((JObject) Field (player, "textTrackStyle")));
+			Assert.Same (style, Vm.Peer<TextTrackStyle> ((JObject) Field (player, "textTrackStyle")));
 			Assert.True (player.RequestStatus (api).IsSuccess);
 			Assert.True (player.Stop (api).IsSuccess);
 			Assert.Equal ("IDLE", Field (player, "playerState"));
@@ -190,8 +188,8 @@ namespace Tests {
 		[Fact]
 		public void CastJavaObjectsComeBackAsTheirManagedTypes ()
 		{
-			Assert.IsType<MediaTrack> (Wrap<Java.Lang.Object> (Cast.Track (1, 3, 0, "v.mp4", "video/mp4", "Video", null)));
-			Assert.IsType<RemoteMediaPlayer> (Wrap<Java.Lang.Object> (Vm.FindClass ("com/google/android/gms/cast/RemoteMediaPlayer").New ()));
+			Assert.IsType<MediaTrack> (Vm.Peer<Java.Lang.Object> (Cast.Track (1, 3, 0, "v.mp4", "video/mp4", "Video", null)));
+			Assert.IsType<RemoteMediaPlayer> (Vm.Peer<Java.Lang.Object> (Vm.FindClass ("com/google/android/gms/cast/RemoteMediaPlayer").New ()));
 			Assert.Null (TypeManager.GetJavaToManagedType ("com/google/android/gms/cast/NotThere"));
 		}
 	}

@@ -68,8 +68,6 @@ namespace Tests {
 			return b;
 		}
 
-		static T Wrap<T> (JObject o) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
-
 		[Fact]
 		public void ConfigurationSettingsAreSetAndRead ()
 		{
@@ -206,15 +204,15 @@ namespace Tests {
 				.Method ("onButton1Pressed", "(Landroid/os/Bundle;)V", (s, a) => { heard.Add ("1 " + ((Dictionary<string, object>) ((JObject) a [0]).Native) ["action"]); return null; })
 				.Method ("onRegistrationCompleted", "()V", (s, a) => { heard.Add ("registered"); return null; });
 			var java = k.New ();
-			var buttons = Wrap<IGalmeriaCustomActionsObserver> (java);
+			var buttons = Vm.Peer<IGalmeriaCustomActionsObserver> (java);
 			Assert.Equal ("IGalmeriaCustomActionsObserverInvoker", buttons.GetType ().Name);
 			buttons.OnButton1Pressed (Extras ("share"));
-			Wrap<IGalmeriaObserver> (java).OnRegistrationCompleted ();
+			Vm.Peer<IGalmeriaObserver> (java).OnRegistrationCompleted ();
 			GalmeriaManager.CustomActionObserver = buttons;
 			Sdk.PressButton (1, Extras ("again"));
 			Assert.Equal (new[] { "1 share", "registered", "1 again" }, heard);
 			GalmeriaManager.CustomActionObserver = null;
-			Assert.Throws<InvalidCastException> (() => Wrap<IGalmeriaObserver> (Vm.FindClass ("com/galmeria/Configuration").New ()));
+			Assert.Throws<InvalidCastException> (() => Vm.Peer<IGalmeriaObserver> (Vm.FindClass ("com/galmeria/Configuration").New ()));
 		}
 
 		[Fact]
@@ -335,7 +333,7 @@ namespace Tests {
 			// a Java JSONServerClient of its own comes back through the invoker
 			var k = Vm.Define ("test/EchoClient", "com/galmeria/connection/JSONServerClient")
 				.Method ("call_V3", "(Lorg/json/JSONObject;)Lorg/json/JSONObject;", (s, a) => a [0]);
-			var echo = Wrap<JSONServerClient> (k.New ());
+			var echo = Vm.Peer<JSONServerClient> (k.New ());
 			Assert.Equal ("JSONServerClientInvoker", echo.GetType ().Name);
 			Assert.Equal ("{\"n\":1}", echo.Call_V3 (new JSONObject ().Put ("n", 1)).ToString ());
 		}
@@ -343,8 +341,8 @@ namespace Tests {
 		[Fact]
 		public void GalmeriaJavaObjectsComeBackAsTheirManagedTypes ()
 		{
-			Assert.IsType<GalmeriaManager> (Wrap<Java.Lang.Object> (Vm.FindClass ("com/galmeria/GalmeriaManager").New ()));
-			Assert.IsType<GalmeriaClient> (Wrap<JSONServerClient> (Vm.FindClass ("com/galmeria/connection/GalmeriaClient").New ()));
+			Assert.IsType<GalmeriaManager> (Vm.Peer<Java.Lang.Object> (Vm.FindClass ("com/galmeria/GalmeriaManager").New ()));
+			Assert.IsType<GalmeriaClient> (Vm.Peer<JSONServerClient> (Vm.FindClass ("com/galmeria/connection/GalmeriaClient").New ()));
 			Assert.Null (TypeManager.GetJavaToManagedType ("com/galmeria/NotThere"));
 		}
 	}

@@ -15,8 +15,6 @@ namespace Tests {
 
 		public MediaRouterTests () { Host.Start (); }
 
-		static T Wrap<T> (JObject o) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
-
 		static IntentFilter Filter (string category, params string[] actions)
 		{
 			var f = new IntentFilter ();
@@ -48,7 +46,7 @@ namespace Tests {
 
 		static (MediaRouter Router, JObject Provider) WithTv (Events events = null)
 		{
-			var router = Wrap<MediaRouter> (Router.New ());
+			var router = Vm.Peer<MediaRouter> (Router.New ());
 			if (events != null)
 				Router.AddCallback (router, events);
 			var provider = Router.AddProvider (router, "com.cast.app", "com.cast.app.Provider",
@@ -60,7 +58,7 @@ namespace Tests {
 		[Fact]
 		public void RouterKeepsRoutesProvidersAndItsSelection ()
 		{
-			var router = Wrap<MediaRouter> (Router.New ());
+			var router = Vm.Peer<MediaRouter> (Router.New ());
 			Assert.Equal ("Phone", router.DefaultRoute.Name);
 			Assert.Same (router.DefaultRoute, router.SelectedRoute);
 			Assert.Empty (router.Providers);
@@ -110,8 +108,8 @@ namespace Tests {
 			Assert.False (tv.SupportsControlAction (RemotePlayback, "android.media.intent.action.SEEK"));
 			Assert.True (tv.SupportsControlRequest (new Intent (Play).AddCategory (RemotePlayback)));
 			Assert.False (tv.SupportsControlRequest (new Intent (Play).AddCategory ("other")));
-			Assert.True (tv.MatchesSelector (Wrap<MediaRouteSelector> (Router.Selector ("x", RemotePlayback))));
-			Assert.False (tv.MatchesSelector (Wrap<MediaRouteSelector> (Router.Selector ())));
+			Assert.True (tv.MatchesSelector (Vm.Peer<MediaRouteSelector> (Router.Selector ("x", RemotePlayback))));
+			Assert.False (tv.MatchesSelector (Vm.Peer<MediaRouteSelector> (Router.Selector ())));
 		}
 
 		[Fact]

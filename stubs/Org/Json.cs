@@ -20,9 +20,10 @@ namespace Org.Json {
 		public JSONObject Put (string name, long value) { Node [name] = value; return this; }
 		public JSONObject Put (string name, bool value) { Node [name] = value; return this; }
 		public bool Has (string name) => Node.ContainsKey (name);
-		public string GetString (string name) => Stubs.Json.Text (Node [name] ?? throw new JSONException ("No value for " + name));
-		public long GetLong (string name) => Stubs.Json.Number (Node [name] ?? throw new JSONException ("No value for " + name));
-		public JSONObject GetJSONObject (string name) => new JSONObject (Vm.NewRef (Stubs.Json.New (Node [name] ?? throw new JSONException ("No value for " + name))), JniHandleOwnership.TransferLocalRef);
+		JsonNode Value (string name) => Node [name] ?? throw new JSONException ("No value for " + name);
+		public string GetString (string name) => Stubs.Json.Text (Value (name));
+		public long GetLong (string name) => Stubs.Json.Number (Value (name));
+		public JSONObject GetJSONObject (string name) => new JSONObject (Vm.NewRef (Stubs.Json.New (Value (name))), JniHandleOwnership.TransferLocalRef);
 		public override string ToString () => Node.ToJsonString ();
 	}
 

@@ -175,7 +175,7 @@ namespace Android.Runtime {
 			var source = (Array) Vm.Deref (handle).Native;
 			var result = Array.CreateInstance (elementType, source.Length);
 			for (int i = 0; i < source.Length; i++)
-				result.SetValue (source.GetValue (i) is JObject o ? Java.Lang.Object.GetObject (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef, elementType) : source.GetValue (i), i);
+				result.SetValue (source.GetValue (i) is JObject o ? Vm.Peer (o, elementType) : source.GetValue (i), i);
 			if (transfer != JniHandleOwnership.DoNotTransfer)
 				Vm.DeleteRef (handle);
 			return result;
@@ -333,7 +333,7 @@ namespace Android.Runtime {
 				return (T) (object) Vm.ToStr (o);
 			if (typeof (T).IsPrimitive)
 				return (T) Convert.ChangeType (o.Native, typeof (T));
-			return (T) (object) Java.Lang.Object.GetObject (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef, typeof (T));
+			return (T) Vm.Peer (o, typeof (T));
 		}
 	}
 }

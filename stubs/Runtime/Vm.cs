@@ -190,6 +190,11 @@ namespace Stubs.Runtime {
 			throw new InvalidOperationException ("JNI: invalid reference 0x" + handle.ToString ("x"));
 		}
 
+		/// <summary>The managed peer of a Java object, as GetObject gives it: the existing one, else a new wrapper.</summary>
+		public static IJavaObject Peer (JObject o, Type type) => global::Java.Lang.Object.GetObject (NewRef (o), JniHandleOwnership.TransferLocalRef, type);
+
+		public static T Peer<T> (JObject o) where T : class, IJavaObject => (T) Peer (o, typeof (T));
+
 		public static void DeleteRef (IntPtr handle)
 		{
 			lock (gate)

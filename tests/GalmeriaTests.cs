@@ -171,6 +171,15 @@ namespace Tests {
 			// the time is reported once
 			Assert.True (GalmeriaManager.ReportApplicationActive_V3 ());
 			Assert.Equal (5_000, (long) Server.Record (client) ["timeInApp"]);
+			// two sessions before a report, and a report during a session, each keep their time
+			void At (long ms, Action step) { Sdk.Clock = () => ms; step (); }
+			At (6_000_000, App.Start);
+			At (6_010_000, () => App.Stop ());
+			At (6_020_000, App.Start);
+			At (6_021_000, () => GalmeriaManager.ReportApplicationActive_V3 ());
+			At (6_025_000, () => App.Stop ());
+			At (6_026_000, () => GalmeriaManager.ReportApplicationActive_V3 ());
+			Assert.Equal (20_000, (long) Server.Record (client) ["timeInApp"]);
 			Sdk.Clock = () => 10L * 24 * 3600 * 1000;
 			Assert.True (GalmeriaManager.TimeToUpdateConfiguration ());
 			Assert.False (GalmeriaManager.TimeToUpdateConfiguration ());

@@ -68,6 +68,11 @@ namespace Tests {
 			Router.AddProvider (router, "com.cast.app", "com.cast.app.Provider", Router.Route ("tv", "TV", 20));
 			Assert.Equal (new[] { "DEFAULT_ROUTE", "tv" }, router.Routes.Select (r => r.Id));
 			Assert.Single (router.Providers);
+			// a removed route is not selected
+			var tv = router.Routes [1];
+			Router.RemoveRoute (Vm.Deref (tv.Handle));
+			tv.Select ();
+			Assert.Same (router.DefaultRoute, router.SelectedRoute);
 		}
 
 		[Fact]

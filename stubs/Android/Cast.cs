@@ -98,7 +98,7 @@ namespace Stubs {
 			Call (player, "queueLoad", "[" + Item + "II" + Json, (s, a) => Load (s, (JObject) a [1], (int) a [2], (int) a [3], 0));
 			Call (player, "queueAppendItem", Item + Json, (s, a) => Insert (s, new[] { (JObject) a [1] }, 0) != null);
 			Call (player, "queueInsertItems", "[" + Item + "I" + Json, (s, a) => a [1] != null && Insert (s, (JObject[]) ((JObject) a [1]).Native, (int) a [2]) != null);
-			Call (player, "queueInsertAndPlayItem", Item + "IJ" + Json, (s, a) => Insert (s, new[] { (JObject) a [1] }, (int) a [2]) is int id && Jump (s, id, (long) a [3]));
+			Call (player, "queueInsertAndPlayItem", Item + "IJ" + Json, (s, a) => (long) a [3] >= 0 && Insert (s, new[] { (JObject) a [1] }, (int) a [2]) is int id && Jump (s, id, (long) a [3]));
 			Call (player, "queueInsertAndPlayItem", Item + "I" + Json, (s, a) => Insert (s, new[] { (JObject) a [1] }, (int) a [2]) is int id && Jump (s, id, 0));
 			Call (player, "queueJumpToItem", "IJ" + Json, (s, a) => Jump (s, (int) a [1], (long) a [2]));
 			Call (player, "queueJumpToItem", "I" + Json, (s, a) => Jump (s, (int) a [1], 0));
@@ -209,7 +209,7 @@ namespace Stubs {
 		static bool Load (JObject player, JObject items, int startIndex, int repeatMode, long position)
 		{
 			var list = items == null ? null : (JObject[]) items.Native;
-			if (list == null || startIndex < 0 || startIndex >= list.Length || repeatMode < 0 || repeatMode > 3)
+			if (list == null || list.Contains (null) || startIndex < 0 || startIndex >= list.Length || repeatMode < 0 || repeatMode > 3)
 				return false;
 			Queue (player).Clear ();
 			player ["repeatMode"] = repeatMode;
@@ -222,7 +222,7 @@ namespace Stubs {
 		{
 			var queue = Queue (player);
 			var before = insertBeforeItemId == 0 ? null : Find (player, insertBeforeItemId);
-			if (items.Length == 0 || items.Any (i => i == null) || insertBeforeItemId != 0 && before == null)
+			if (items.Length == 0 || items.Any (i => i == null || queue.Contains (i)) || insertBeforeItemId != 0 && before == null)
 				return null;
 			int at = before == null ? queue.Count : queue.IndexOf (before);
 			foreach (var item in items) {

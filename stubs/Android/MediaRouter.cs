@@ -103,7 +103,7 @@ namespace Stubs {
 		static void Select (JObject router, JObject route)
 		{
 			var previous = (JObject) router ["selectedRoute"];
-			if (previous == route)
+			if (previous == route || !List (router, "routes").Contains (route))
 				return;
 			router ["selectedRoute"] = route;
 			if (previous != null)

@@ -12,7 +12,6 @@ using Stubs.Runtime;
 namespace Stubs.Galmeria {
 	public static class Connection {
 		const string Client = "com/galmeria/connection/GalmeriaClient";
-		const string JsonObject = "Lorg/json/JSONObject;";
 
 		internal static void Define ()
 		{

@@ -113,6 +113,7 @@ namespace Stubs.Galmeria {
 				var count = (int) manager.Statics ["activityCounter"] + 1;
 				manager.Statics ["activityCounter"] = count;
 				if (count == 1) {
+					Vm.InvokeStatic (manager.Name, "getOldTimeInApp", "()V");
 					Vm.InvokeStatic (manager.Name, "setTimeInAppT0", "()V");
 					if (manager.Statics ["galmeriaConfiguration"] is JObject configuration)
 						Vm.Invoke (configuration, "setAppVersion", "(I)V", VersionCode);
@@ -128,10 +129,11 @@ namespace Stubs.Galmeria {
 			});
 			manager.Static ("getOldTimeInApp", "()V", (s, a) => {
 				long t0 = (long) manager.Statics ["mOldTimeInAppT0"], t1 = (long) manager.Statics ["mOldTimeInAppT1"];
-				if (t0 > 0 && t1 >= t0)
+				if (t0 > 0 && t1 >= t0) {
 					manager.Statics ["oldTimeInApp"] = (long) manager.Statics ["oldTimeInApp"] + (t1 - t0);
-				manager.Statics ["mOldTimeInAppT0"] = 0L;
-				manager.Statics ["mOldTimeInAppT1"] = 0L;
+					manager.Statics ["mOldTimeInAppT0"] = 0L;
+					manager.Statics ["mOldTimeInAppT1"] = 0L;
+				}
 				return null;
 			});
 			manager.Static ("reportApplicationActive_V3", "()Z", (s, a) => {

@@ -209,7 +209,7 @@ namespace Stubs {
 		static bool Load (JObject player, JObject items, int startIndex, int repeatMode, long position)
 		{
 			var list = items == null ? null : (JObject[]) items.Native;
-			if (list == null || list.Contains (null) || startIndex < 0 || startIndex >= list.Length || repeatMode < 0 || repeatMode > 3)
+			if (list == null || list.Contains (null) || list.Distinct ().Count () < list.Length || startIndex < 0 || startIndex >= list.Length || repeatMode < 0 || repeatMode > 3 || position < 0)
 				return false;
 			Queue (player).Clear ();
 			player ["repeatMode"] = repeatMode;
@@ -222,7 +222,7 @@ namespace Stubs {
 		{
 			var queue = Queue (player);
 			var before = insertBeforeItemId == 0 ? null : Find (player, insertBeforeItemId);
-			if (items.Length == 0 || items.Any (i => i == null || queue.Contains (i)) || insertBeforeItemId != 0 && before == null)
+			if (items.Length == 0 || items.Any (i => i == null || queue.Contains (i)) || items.Distinct ().Count () < items.Length || insertBeforeItemId != 0 && before == null)
 				return null;
 			int at = before == null ? queue.Count : queue.IndexOf (before);
 			foreach (var item in items) {

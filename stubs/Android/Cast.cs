@@ -209,7 +209,7 @@ namespace Stubs {
 		static bool Load (JObject player, JObject items, int startIndex, int repeatMode, long position)
 		{
 			var list = items == null ? null : (JObject[]) items.Native;
-			if (list == null || list.Contains (null) || list.Distinct ().Count () < list.Length || startIndex < 0 || startIndex >= list.Length || repeatMode < 0 || repeatMode > 3 || position < 0)
+			if (list == null || !Unique (list) || startIndex < 0 || startIndex >= list.Length || repeatMode < 0 || repeatMode > 3 || position < 0)
 				return false;
 			Queue (player).Clear ();
 			player ["repeatMode"] = repeatMode;
@@ -217,12 +217,15 @@ namespace Stubs {
 			return Jump (player, (int) Queue (player) [startIndex] ["itemId"], position);
 		}
 
+		/// <summary>True when no item is null and none is given twice.</summary>
+		static bool Unique (JObject[] items) => !items.Contains (null) && items.Distinct ().Count () == items.Length;
+
 		/// <summary>Gives the items their ids and puts them before the item insertBeforeItemId (0: at the end); the first new id, or null.</summary>
 		static int? Insert (JObject player, JObject[] items, int insertBeforeItemId)
 		{
 			var queue = Queue (player);
 			var before = insertBeforeItemId == 0 ? null : Find (player, insertBeforeItemId);
-			if (items.Length == 0 || items.Any (i => i == null || queue.Contains (i)) || items.Distinct ().Count () < items.Length || insertBeforeItemId != 0 && before == null)
+			if (items.Length == 0 || !Unique (items) || items.Any (queue.Contains) || insertBeforeItemId != 0 && before == null)
 				return null;
 			int at = before == null ? queue.Count : queue.IndexOf (before);
 			foreach (var item in items) {

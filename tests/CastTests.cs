@@ -118,13 +118,14 @@ namespace Tests {
 			player.QueueJumpToItem (api, 3, null);
 			Assert.Equal (Cast.InvalidRequest, player.QueueNext (api, null).StatusCode);
 			Assert.Equal (Cast.InvalidRequest, new RemoteMediaPlayer ().Seek (api, 10).StatusCode);
-			// a null item, a negative position, an item already queued and one given twice are refused, the queue kept
+			// a null item, a negative position, an item already queued and one given or named twice are refused, the queue kept
 			var d = Items ("d") [0];
 			var z = Items ("z") [0];
 			player.QueueAppendItem (api, d, null);
 			var refused = new[] { player.QueueLoad (api, new[] { d, null }, 0, 0, null), player.QueueInsertAndPlayItem (api, Items ("e") [0], 0, -1, null), player.QueueAppendItem (api, d, null),
-				player.QueueLoad (api, Items ("y", "x"), 0, 0, -1, null), player.QueueLoad (api, new[] { z, z }, 0, 0, null), player.QueueInsertItems (api, new[] { z, z }, 4, null) };
-			Assert.Equal ("2001 2001 2001 2001 2001 2001: 1 2 3 4", string.Join (" ", refused.Select (r => r.StatusCode)) + ": " + string.Join (" ", Cast.QueueIds (player)));
+				player.QueueLoad (api, Items ("y", "x"), 0, 0, -1, null), player.QueueLoad (api, new[] { z, z }, 0, 0, null), player.QueueInsertItems (api, new[] { z, z }, 4, null),
+				player.QueueReorderItems (api, new[] { 2, 2 }, 0, null) };
+			Assert.Equal ("2001 2001 2001 2001 2001 2001 2001: 1 2 3 4", string.Join (" ", refused.Select (r => r.StatusCode)) + ": " + string.Join (" ", Cast.QueueIds (player)));
 		}
 
 		[Fact]

@@ -119,7 +119,7 @@ namespace Stubs {
 				var ids = a [1] == null ? null : (int[]) ((JObject) a [1]).Native;
 				var queue = Queue (s);
 				var before = (int) a [2] == 0 ? null : Find (s, (int) a [2]);
-				if (ids == null || ids.Any (id => Find (s, id) == null) || (int) a [2] != 0 && (before == null || ids.Contains ((int) a [2])))
+				if (ids == null || ids.Any (id => Find (s, id) == null) || ids.Distinct ().Count () != ids.Length || (int) a [2] != 0 && (before == null || ids.Contains ((int) a [2])))
 					return false;
 				var moved = ids.Select (id => Find (s, id)).ToList ();
 				queue.RemoveAll (moved.Contains);

@@ -119,9 +119,9 @@ namespace Stubs {
 				var ids = a [1] == null ? null : (int[]) ((JObject) a [1]).Native;
 				var queue = Queue (s);
 				var before = (int) a [2] == 0 ? null : Find (s, (int) a [2]);
-				if (ids == null || ids.Any (id => Find (s, id) == null) || ids.Distinct ().Count () != ids.Length || (int) a [2] != 0 && (before == null || ids.Contains ((int) a [2])))
+				var moved = ids?.Select (id => Find (s, id)).ToArray ();
+				if (moved == null || !Unique (moved) || (int) a [2] != 0 && (before == null || ids.Contains ((int) a [2])))
 					return false;
-				var moved = ids.Select (id => Find (s, id)).ToList ();
 				queue.RemoveAll (moved.Contains);
 				queue.InsertRange (before == null ? queue.Count : queue.IndexOf (before), moved);
 				return Changed (s, false);

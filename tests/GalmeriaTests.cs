@@ -52,6 +52,11 @@ namespace Tests {
 		class LoggingClient : GalmeriaClient {
 			public readonly List<string> Sent = new List<string> ();
 			public bool Refuse;
+			public Org.Apache.Http.Client.IHttpClient Given;
+			public override Org.Apache.Http.Client.IHttpClient RestClient {
+				get { return base.RestClient; }
+				set { Given = value; base.RestClient = value; }
+			}
 			public override JSONObject Call_V3 (JSONObject p0)
 			{
 				Sent.Add (p0.GetString ("method"));
@@ -333,6 +338,11 @@ namespace Tests {
 			var http = new Http ();
 			client.RestClient = http;
 			Assert.Same (http, client.RestClient);
+			// Java's setRestClient reaches the managed override through its setter callback
+			var other = new Http ();
+			Vm.Invoke (Vm.Deref (client.Handle), "setRestClient", "(Lorg/apache/http/client/HttpClient;)V", Vm.Deref (other.Handle));
+			Assert.Same (other, client.Given);
+			Assert.Same (other, client.RestClient);
 			Assert.True (client.RegisterDevice_V3 ("reg-2"));
 			Assert.False (client.GetBooleanResult (client.Call_V3 (new JSONObject ().Put ("method", "ping"))));
 			client.Refuse = true;

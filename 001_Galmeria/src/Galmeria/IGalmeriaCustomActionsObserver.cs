@@ -6,7 +6,7 @@ namespace Galmeria
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galmeria']/interface[@name='GalmeriaCustomActionsObserver']"
 	[Register ("com/galmeria/GalmeriaCustomActionsObserver", "", "Galmeria.IGalmeriaCustomActionsObserverInvoker")]
-	public partial interface IGalmeriaCustomActionsObserver : IJavaObject {
+	public partial interface IGalmeriaCustomActionsObserver : IJavaObject, IDisposable {
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galmeria']/interface[@name='GalmeriaCustomActionsObserver']/method[@name='onButton1Pressed' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[Register ("onButton1Pressed", "(Landroid/os/Bundle;)V", "GetOnButton1Pressed_Landroid_os_Bundle_Handler:Galmeria.IGalmeriaCustomActionsObserverInvoker, ZenroVo")]

@@ -6,7 +6,7 @@ namespace Galmeria
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galmeria']/interface[@name='GalmeriaObserver']"
 	[Register ("com/galmeria/GalmeriaObserver", "", "Galmeria.IGalmeriaObserverInvoker")]
-	public partial interface IGalmeriaObserver : IJavaObject {
+	public partial interface IGalmeriaObserver : IJavaObject, IDisposable {
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galmeria']/interface[@name='GalmeriaObserver']/method[@name='onMessagesUpdateCompleted' and count(parameter)=0]"
 		[Register ("onMessagesUpdateCompleted", "()V", "GetOnMessagesUpdateCompletedHandler:Galmeria.IGalmeriaObserverInvoker, ZenroVo")]

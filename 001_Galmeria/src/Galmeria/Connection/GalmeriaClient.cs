@@ -496,28 +496,28 @@ namespace Galmeria.Connection
 		static IntPtr n_GetDeviceMessages_V3_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lastMessageID)
 		{
 			global::Galmeria.Connection.GalmeriaClient __this = global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_lastMessageID, JniHandleOwnership.DoNotTransfer);
+			string lastMessageID = JNIEnv.GetString (native_lastMessageID, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle creates a new Java map from the managed dictionary each call. A
 			// large inbox costs a full copy on every crossing.
-			IntPtr __ret = global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.ToLocalJniHandle (__this.GetDeviceMessages_V3 (p0));
+			IntPtr __ret = global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.ToLocalJniHandle (__this.GetDeviceMessages_V3 (lastMessageID));
 			return __ret;
 		}
 		#pragma warning restore 0169
 
 		static IntPtr id_getDeviceMessages_V3_Ljava_lang_String_;
 		[Register ("getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;", "GetGetDeviceMessages_V3_Ljava_lang_String_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message> GetDeviceMessages_V3 (string p0)
+		public virtual unsafe global::System.Collections.Generic.IDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message> GetDeviceMessages_V3 (string lastMessageID)
 		{
 			if (id_getDeviceMessages_V3_Ljava_lang_String_ == IntPtr.Zero)
 				id_getDeviceMessages_V3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;");
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_lastMessageID = JNIEnv.NewString (lastMessageID);
 			try {
 				if (GetType () == ThresholdType)
-					return global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getDeviceMessages_V3_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getDeviceMessages_V3_Ljava_lang_String_, new JValue (native_lastMessageID)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaDictionary<Java.Lang.Long, global::Galmeria.Inbox.Message>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceMessages_V3", "(Ljava/lang/String;)Ljava/util/HashMap;"), new JValue (native_lastMessageID)), JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_lastMessageID);
 			}
 		}
 
@@ -537,26 +537,26 @@ namespace Galmeria.Connection
 		static IntPtr n_GetInterstital_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventName)
 		{
 			global::Galmeria.Connection.GalmeriaClient __this = global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetInterstital (p0));
+			string eventName = JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetInterstital (eventName));
 			return __ret;
 		}
 		#pragma warning restore 0169
 
 		static IntPtr id_getInterstital_Ljava_lang_String_;
 		[Register ("getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;", "GetGetInterstital_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Org.Json.JSONObject GetInterstital (string p0)
+		public virtual unsafe global::Org.Json.JSONObject GetInterstital (string eventName)
 		{
 			if (id_getInterstital_Ljava_lang_String_ == IntPtr.Zero)
 				id_getInterstital_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;");
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_eventName = JNIEnv.NewString (eventName);
 			try {
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_getInterstital_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_getInterstital_Ljava_lang_String_, new JValue (native_eventName)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterstital", "(Ljava/lang/String;)Lorg/json/JSONObject;"), new JValue (native_eventName)), JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_eventName);
 			}
 		}
 
@@ -687,26 +687,26 @@ namespace Galmeria.Connection
 		static bool n_IncreaseInAppPayment_SQS_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
 			global::Galmeria.Connection.GalmeriaClient __this = global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IncreaseInAppPayment_SQS (p0);
+			string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.IncreaseInAppPayment_SQS (value);
 			return __ret;
 		}
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseInAppPayment_SQS_Ljava_lang_String_;
 		[Register ("increaseInAppPayment_SQS", "(Ljava/lang/String;)Z", "GetIncreaseInAppPayment_SQS_Ljava_lang_String_Handler")]
-		public virtual unsafe bool IncreaseInAppPayment_SQS (string p0)
+		public virtual unsafe bool IncreaseInAppPayment_SQS (string value)
 		{
 			if (id_increaseInAppPayment_SQS_Ljava_lang_String_ == IntPtr.Zero)
 				id_increaseInAppPayment_SQS_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "increaseInAppPayment_SQS", "(Ljava/lang/String;)Z");
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_value = JNIEnv.NewString (value);
 			try {
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (Handle, id_increaseInAppPayment_SQS_Ljava_lang_String_, new JValue (native_p0));
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseInAppPayment_SQS_Ljava_lang_String_, new JValue (native_value));
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseInAppPayment_SQS", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseInAppPayment_SQS", "(Ljava/lang/String;)Z"), new JValue (native_value));
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
@@ -757,26 +757,26 @@ namespace Galmeria.Connection
 		static bool n_IncreaseNumProductPurchased_SQS_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
 			global::Galmeria.Connection.GalmeriaClient __this = global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IncreaseNumProductPurchased_SQS (p0);
+			string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.IncreaseNumProductPurchased_SQS (value);
 			return __ret;
 		}
 		#pragma warning restore 0169
 
 		static IntPtr id_increaseNumProductPurchased_SQS_Ljava_lang_String_;
 		[Register ("increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z", "GetIncreaseNumProductPurchased_SQS_Ljava_lang_String_Handler")]
-		public virtual unsafe bool IncreaseNumProductPurchased_SQS (string p0)
+		public virtual unsafe bool IncreaseNumProductPurchased_SQS (string value)
 		{
 			if (id_increaseNumProductPurchased_SQS_Ljava_lang_String_ == IntPtr.Zero)
 				id_increaseNumProductPurchased_SQS_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z");
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_value = JNIEnv.NewString (value);
 			try {
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (Handle, id_increaseNumProductPurchased_SQS_Ljava_lang_String_, new JValue (native_p0));
+					return JNIEnv.CallBooleanMethod  (Handle, id_increaseNumProductPurchased_SQS_Ljava_lang_String_, new JValue (native_value));
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "increaseNumProductPurchased_SQS", "(Ljava/lang/String;)Z"), new JValue (native_value));
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
@@ -867,26 +867,26 @@ namespace Galmeria.Connection
 		static bool n_RegisterDevice_V3_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_registrationId)
 		{
 			global::Galmeria.Connection.GalmeriaClient __this = global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_registrationId, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.RegisterDevice_V3 (p0);
+			string registrationId = JNIEnv.GetString (native_registrationId, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.RegisterDevice_V3 (registrationId);
 			return __ret;
 		}
 		#pragma warning restore 0169
 
 		static IntPtr id_registerDevice_V3_Ljava_lang_String_;
 		[Register ("registerDevice_V3", "(Ljava/lang/String;)Z", "GetRegisterDevice_V3_Ljava_lang_String_Handler")]
-		public virtual unsafe bool RegisterDevice_V3 (string p0)
+		public virtual unsafe bool RegisterDevice_V3 (string registrationId)
 		{
 			if (id_registerDevice_V3_Ljava_lang_String_ == IntPtr.Zero)
 				id_registerDevice_V3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerDevice_V3", "(Ljava/lang/String;)Z");
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_registrationId = JNIEnv.NewString (registrationId);
 			try {
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (Handle, id_registerDevice_V3_Ljava_lang_String_, new JValue (native_p0));
+					return JNIEnv.CallBooleanMethod  (Handle, id_registerDevice_V3_Ljava_lang_String_, new JValue (native_registrationId));
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerDevice_V3", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerDevice_V3", "(Ljava/lang/String;)Z"), new JValue (native_registrationId));
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_registrationId);
 			}
 		}
 
@@ -1397,26 +1397,26 @@ namespace Galmeria.Connection
 		static IntPtr n_Tag_V3_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tagAction)
 		{
 			global::Galmeria.Connection.GalmeriaClient __this = global::Java.Lang.Object.GetObject<global::Galmeria.Connection.GalmeriaClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_tagAction, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Tag_V3 (p0));
+			string tagAction = JNIEnv.GetString (native_tagAction, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Tag_V3 (tagAction));
 			return __ret;
 		}
 		#pragma warning restore 0169
 
 		static IntPtr id_tag_V3_Ljava_lang_String_;
 		[Register ("tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;", "GetTag_V3_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Org.Json.JSONObject Tag_V3 (string p0)
+		public virtual unsafe global::Org.Json.JSONObject Tag_V3 (string tagAction)
 		{
 			if (id_tag_V3_Ljava_lang_String_ == IntPtr.Zero)
 				id_tag_V3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;");
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_tagAction = JNIEnv.NewString (tagAction);
 			try {
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_tag_V3_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_tag_V3_Ljava_lang_String_, new JValue (native_tagAction)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "tag_V3", "(Ljava/lang/String;)Lorg/json/JSONObject;"), new JValue (native_tagAction)), JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_tagAction);
 			}
 		}
 
